@@ -1116,6 +1116,9 @@ namespace drabedor
             // size.
             P2_Tab.Width = CodeTabPage1.Width;
             P2_Tab.Refresh();
+            // Under Mono RowCount creates no handle for a strip on a page not yet shown, so the
+            // handle is created here, or the loop below never ends.
+            IntPtr TabHandle = P2_Tab.Handle;
             while (P2_Tab.RowCount == 1)
             {
                 P2_Tab.Width--;
@@ -1165,6 +1168,7 @@ namespace drabedor
             P3_Tab.Height = CodeTab.DisplayRectangle.Top + P3_Tab.Padding.Y;
             P3_Tab.Width = CodeTabPage1.Width;
             P3_Tab.Refresh();
+            TabHandle = P3_Tab.Handle;
             while (P3_Tab.RowCount == 1)
             {
                 P3_Tab.Width--;
@@ -1219,6 +1223,7 @@ namespace drabedor
             P4_Tab.Height = CodeTab.DisplayRectangle.Top + P4_Tab.Padding.Y;
             P4_Tab.Width = CodeTabPage1.Width;
             P4_Tab.Refresh();
+            TabHandle = P4_Tab.Handle;
             while (P4_Tab.RowCount == 1)
             {
                 P4_Tab.Width--;

@@ -8,6 +8,64 @@ namespace drabedor
 	{
 
 	/// <summary>
+	/// マスターデータを設定
+	/// </summary>
+	/// <remarks>
+	/// master.ini beside the exe holds sections 机体 and 机师, keyed by master index. A unit's
+	/// value is "EnemyFlag,Name"; a pilot's adds its six spirit commands as command, level and SP.
+	/// </remarks>
+	public void SetMaster()
+	{
+		string MasterFilePath = Application.StartupPath;
+		if (MasterFilePath.Substring(MasterFilePath.Length - 1, 1) != "\\")
+		{
+			MasterFilePath = MasterFilePath + "\\";
+		}
+		MasterFilePath += "master.ini";
+
+		for (int Cnt = 0; Cnt < SaveDataEdit.DataBuffer.UnitMaster.Length; Cnt++)
+		{
+			SaveDataEdit.DataBuffer.UnitMaster[Cnt].Initialize();
+		}
+		for (int Cnt = 0; Cnt < SaveDataEdit.DataBuffer.PilotMaster.Length; Cnt++)
+		{
+			SaveDataEdit.DataBuffer.PilotMaster[Cnt].Initialize();
+		}
+
+		// A missing file or entry reads as "", which Convert rejects, so both end in the error.
+		try
+		{
+			for (int Cnt = 0; Cnt < SaveDataEdit.DataBuffer.UnitMaster.Length; Cnt++)
+			{
+				string[] Data = IniFileHandler.GetKeyString(MasterFilePath, "机体", Cnt.ToString()).Split(',');
+				// Stored codes index the masters directly, so an entry's Code is its index.
+				SaveDataEdit.DataBuffer.UnitMaster[Cnt].Code = Cnt;
+				SaveDataEdit.DataBuffer.UnitMaster[Cnt].EnemyFlag = Convert.ToByte(Data[0]);
+				SaveDataEdit.DataBuffer.UnitMaster[Cnt].Name = Data[1];
+			}
+			for (int Cnt = 0; Cnt < SaveDataEdit.DataBuffer.PilotMaster.Length; Cnt++)
+			{
+				string[] Data = IniFileHandler.GetKeyString(MasterFilePath, "机师", Cnt.ToString()).Split(',');
+				SaveDataEdit.DataBuffer.PilotMaster[Cnt].Code = Cnt;
+				SaveDataEdit.DataBuffer.PilotMaster[Cnt].EnemyFlag = Convert.ToByte(Data[0]);
+				SaveDataEdit.DataBuffer.PilotMaster[Cnt].Name = Data[1];
+				for (int i = 0; i < SaveDataEdit.DataBuffer.PilotMaster[Cnt].SCommand.Length; i++)
+				{
+					SaveDataEdit.DataBuffer.PilotMaster[Cnt].SCommand[i] = Convert.ToByte(Data[2 + i * 3]);
+					SaveDataEdit.DataBuffer.PilotMaster[Cnt].SCommandLv[i] = Convert.ToByte(Data[3 + i * 3]);
+					SaveDataEdit.DataBuffer.PilotMaster[Cnt].SCommandSP[i] = Convert.ToByte(Data[4 + i * 3]);
+				}
+			}
+		}
+		catch
+		{
+			MessageBox.Show("主数据文件读取失败。",
+				"错误",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			errorFlag = true;
+		}
+	}
+
+	/// <summary>
 	/// コンボボックスのリストを設定
 	/// </summary>
 	public void SetList()

@@ -61,6 +61,17 @@ namespace drabedor
 		private string AutoRunFilePath = "";
 		// 多人时选定机师
 		private ArrayList MltPolotNowSelectData = new ArrayList();
+		/// <summary>
+		/// 检索窗体和代码窗体
+		/// </summary>
+		public SearchForm SearchForm;
+		public CodeForm CodeForm;
+		private bool searchFormShow = false;
+		private bool codeFormShow = false;
+		/// <summary>
+		/// 启动时的错误标志
+		/// </summary>
+		private bool errorFlag = false;
 
 		public MainForm()
 		{

@@ -330,6 +330,9 @@ namespace drabedor
 			P2_Tab.Height = MainTab.DisplayRectangle.Top + P2_Tab.Padding.Y;
 			P2_Tab.Width = MainTabPage1.Width;
 			P2_Tab.Refresh();
+			// Under Mono RowCount creates no handle for a strip on a page not yet shown, so the
+			// handle is created here, or the loop below never ends.
+			IntPtr TabHandle = P2_Tab.Handle;
 			while (P2_Tab.RowCount == 1) {
 				P2_Tab.Width = P2_Tab.Width - 1;
 				//● サイズが合わない時は調整する。
@@ -590,6 +593,7 @@ namespace drabedor
 			P3_Tab.Height = MainTab.DisplayRectangle.Top + P3_Tab.Padding.Y;
 			P3_Tab.Width = MainTabPage1.Width;
 			P3_Tab.Refresh();
+			TabHandle = P3_Tab.Handle;
 			while (P3_Tab.RowCount == 1) {
 				P3_Tab.Width = P3_Tab.Width - 1;
 				//● サイズが合わない時は調整する。
@@ -687,6 +691,7 @@ namespace drabedor
 			P4_Tab.Height = MainTab.DisplayRectangle.Top + P4_Tab.Padding.Y;
 			P4_Tab.Width = MainTabPage1.Width;
 			P4_Tab.Refresh();
+			TabHandle = P4_Tab.Handle;
 			while (P4_Tab.RowCount == 1) {
 				P4_Tab.Width = P4_Tab.Width - 1;
 				//● サイズが合わない時は調整する。
@@ -797,6 +802,7 @@ namespace drabedor
 			P5_Tab.Height = MainTab.DisplayRectangle.Top + P5_Tab.Padding.Y;
 			P5_Tab.Width = MainTabPage1.Width;
 			P5_Tab.Refresh();
+			TabHandle = P5_Tab.Handle;
 			while (P5_Tab.RowCount == 1) {
 				P5_Tab.Width = P5_Tab.Width - 1;
 				//● サイズが合わない時は調整する。

@@ -617,6 +617,62 @@ namespace drabedor
 			}
 			SearchFormControl();
 		}
+
+		/// <summary>
+		/// P3_Tab keeps a single page after MainForm_Load removes the other, so there is nothing to
+		/// switch.
+		/// </summary>
+		private void P3_Tab_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SearchFormControl();
+		}
+
+		/// <summary>
+		/// P4_Tab keeps a single page after MainForm_Load removes the other, so there is nothing to
+		/// switch.
+		/// </summary>
+		private void P4_Tab_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SearchFormControl();
+		}
+
+		/// <summary>
+		/// Exactly one of the four existence panels is visible for indices 0 to 3.
+		/// </summary>
+		private void P5_Tab_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			switch (P5_Tab.SelectedIndex)
+			{
+				case 0:
+					P5_1.Visible = true;
+					P5_2.Visible = false;
+					P5_3.Visible = false;
+					P5_4.Visible = false;
+					break;
+
+				case 1:
+					P5_1.Visible = false;
+					P5_2.Visible = true;
+					P5_3.Visible = false;
+					P5_4.Visible = false;
+					break;
+
+				case 2:
+					P5_1.Visible = false;
+					P5_2.Visible = false;
+					P5_3.Visible = true;
+					P5_4.Visible = false;
+					break;
+
+				case 3:
+					P5_1.Visible = false;
+					P5_2.Visible = false;
+					P5_3.Visible = false;
+					P5_4.Visible = true;
+					break;
+			}
+			SearchFormControl();
+		}
 		#endregion
 
 		#region UnitData
@@ -727,7 +783,7 @@ namespace drabedor
 			}
 
 			// テキストボックスの値整形を通す
-			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].HP = IsNumeric(P1_1_HP, 15, 0);
+			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].HP = IsNumeric(P1_1_HP, (byte)15, (byte)0);
 		}
 
 		private void P1_1_EN_TextChanged(object sender, EventArgs e)
@@ -741,7 +797,7 @@ namespace drabedor
 			}
 
 			// テキストボックスの値整形を通す
-			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].EN = IsNumeric(P1_1_EN, 15, 0);
+			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].EN = IsNumeric(P1_1_EN, (byte)15, (byte)0);
 		}
 
 		private void P1_1_Soukou_TextChanged(object sender, EventArgs e)
@@ -755,7 +811,7 @@ namespace drabedor
 			}
 
 			// テキストボックスの値整形を通す
-			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Soukou = IsNumeric(P1_1_Soukou, 15, 0);
+			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Soukou = IsNumeric(P1_1_Soukou, (byte)15, (byte)0);
 		}
 
 		private void P1_1_Undou_TextChanged(object sender, EventArgs e)
@@ -769,7 +825,7 @@ namespace drabedor
 			}
 
 			// テキストボックスの値整形を通す
-			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Undou = IsNumeric(P1_1_Undou, 15, 0);
+			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Undou = IsNumeric(P1_1_Undou, (byte)15, (byte)0);
 		}
 
 		private void P1_1_Syoujyun_TextChanged(object sender, EventArgs e)
@@ -783,7 +839,7 @@ namespace drabedor
 			}
 
 			// テキストボックスの値整形を通す
-			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Syoujyun = IsNumeric(P1_1_Syoujyun, 15, 0);
+			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Syoujyun = IsNumeric(P1_1_Syoujyun, (byte)15, (byte)0);
 		}
 
 		private void P1_1_Bonus_SelectedIndexChanged(object sender, EventArgs e)
@@ -812,7 +868,7 @@ namespace drabedor
 			}
 
 			// テキストボックスの値整形を通す
-			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Buki = IsNumeric(P1_1_Buki, 15, 0);
+			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Buki = IsNumeric(P1_1_Buki, (byte)15, (byte)0);
 		}
 
 		/// <summary>
@@ -888,6 +944,814 @@ namespace drabedor
 			}
 
 			SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts4 = (byte)P1_2_Parts4.SelectedIndex;
+		}
+		#endregion
+
+		#region PilotData
+		/// <summary>
+		/// Loads the selected pilot from DataBuffer into the edit controls.
+		/// </summary>
+		private void P2_PilotList_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// The flag stays set while the controls are filled, so their change handlers return
+			// early and do not write the values being shown back into PilotData.
+			SaveDataEdit.ReadDataViewFlag = true;
+
+			MainTip.SetToolTip(P2_PilotList, P2_PilotList.Items[P2_PilotList.SelectedIndex].ToString());
+
+			P2_PilotMstList.SelectedIndex = P2_PilotList.SelectedIndex;
+
+			P2_1_EXP.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].EXP.ToString();
+			P2_1_PP.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].PP.ToString();
+			P2_1_Kill.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Kill.ToString();
+
+			P2_2_Kakutou.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Kakutou.ToString();
+			P2_2_Syageki.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Syageki.ToString();
+			P2_2_Kaihi.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Kaihi.ToString();
+			P2_2_Meicyu.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Meicyu.ToString();
+			P2_2_Bougyo.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Bougyo.ToString();
+			P2_2_Giryo.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Giryo.ToString();
+
+			// A stored skill past the end of the list shows no selection instead of throwing from
+			// SelectedIndex.
+			setPilotComboIndex(P2_3_Ginou1, SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou1);
+			setPilotComboIndex(P2_3_Ginou2, SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou2);
+			setPilotComboIndex(P2_3_Ginou3, SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou3);
+			setPilotComboIndex(P2_3_Ginou4, SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou4);
+			setPilotComboIndex(P2_3_Ginou5, SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou5);
+			setPilotComboIndex(P2_3_Ginou6, SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou6);
+			P2_3_Ginou1Lv.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou1Lv.ToString();
+			P2_3_Ginou2Lv.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou2Lv.ToString();
+			P2_3_Ginou3Lv.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou3Lv.ToString();
+			P2_3_Ginou4Lv.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou4Lv.ToString();
+			P2_3_Ginou5Lv.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou5Lv.ToString();
+			P2_3_Ginou6Lv.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou6Lv.ToString();
+			setPilotGinouLvEnabled();
+
+			P2_4_Tekioh1.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Tekioh1.ToString();
+			P2_4_Tekioh2.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Tekioh2.ToString();
+			P2_4_Tekioh3.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Tekioh3.ToString();
+			P2_4_Tekioh4.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Tekioh4.ToString();
+
+			P2_5_SCommandList.Items.Clear();
+			for (int i = 0; i < SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].SCommand.Length; i++)
+			{
+				// A code past the end of the command list shows as an empty row.
+				if (SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].SCommand[i] < P2_5_SCommand.Items.Count)
+				{
+					P2_5_SCommandList.Items.Add(P2_5_SCommand.Items[SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].SCommand[i]].ToString());
+				}
+				else
+				{
+					P2_5_SCommandList.Items.Add("");
+				}
+			}
+
+			SaveDataEdit.ReadDataViewFlag = false;
+
+			// Selecting the first command runs its handler, which shows the command's level and SP.
+			P2_5_SCommandList.SelectedIndex = 0;
+		}
+
+		/// <summary>
+		/// Selects a stored code in its list, or nothing when the code lies past the list's end.
+		/// </summary>
+		private void setPilotComboIndex(ComboBox Box, byte Code)
+		{
+			if (Code < Box.Items.Count)
+			{
+				Box.SelectedIndex = Code;
+			}
+			else
+			{
+				Box.SelectedIndex = -1;
+			}
+		}
+
+		private void P2_PilotMstList_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+		#endregion
+
+		#region Edit PilotData
+		/// <summary>
+		/// The edit handlers write into the selected pilot only when a pilot is selected and the
+		/// view is not being loaded. Each bound is the one AutoRun accepts for the field.
+		/// </summary>
+		private void P2_1_EXP_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].EXP = IsNumeric(P2_1_EXP, 49000, 0);
+		}
+
+		private void P2_1_PP_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].PP = IsNumeric(P2_1_PP, 9999, 0);
+		}
+
+		private void P2_1_Kill_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Kill = IsNumeric(P2_1_Kill, 999, 0);
+		}
+
+		/// <summary>
+		/// The hidden BGM box has no PilotData field behind it.
+		/// </summary>
+		private void P2_1_BGM_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void P2_2_Kakutou_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Kakutou = IsNumeric(P2_2_Kakutou, 400, 0);
+		}
+
+		private void P2_2_Syageki_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Syageki = IsNumeric(P2_2_Syageki, 400, 0);
+		}
+
+		private void P2_2_Kaihi_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Kaihi = IsNumeric(P2_2_Kaihi, 400, 0);
+		}
+
+		private void P2_2_Meicyu_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Meicyu = IsNumeric(P2_2_Meicyu, 400, 0);
+		}
+
+		private void P2_2_Bougyo_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Bougyo = IsNumeric(P2_2_Bougyo, 400, 0);
+		}
+
+		private void P2_2_Giryo_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Giryo = IsNumeric(P2_2_Giryo, 400, 0);
+		}
+
+		/// <summary>
+		/// The list index is stored as the skill code. A skill set to index 0 gets level 0 through
+		/// setPilotGinouLvEnabled.
+		/// </summary>
+		private void P2_3_Ginou1_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou1 = (byte)P2_3_Ginou1.SelectedIndex;
+			setPilotGinouLvEnabled();
+		}
+
+		private void P2_3_Ginou1Lv_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou1Lv = IsNumeric(P2_3_Ginou1Lv, (byte)13, (byte)0);
+		}
+
+		private void P2_3_Ginou2_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou2 = (byte)P2_3_Ginou2.SelectedIndex;
+			setPilotGinouLvEnabled();
+		}
+
+		private void P2_3_Ginou2Lv_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou2Lv = IsNumeric(P2_3_Ginou2Lv, (byte)13, (byte)0);
+		}
+
+		private void P2_3_Ginou3_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou3 = (byte)P2_3_Ginou3.SelectedIndex;
+			setPilotGinouLvEnabled();
+		}
+
+		private void P2_3_Ginou3Lv_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou3Lv = IsNumeric(P2_3_Ginou3Lv, (byte)13, (byte)0);
+		}
+
+		private void P2_3_Ginou4_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou4 = (byte)P2_3_Ginou4.SelectedIndex;
+			setPilotGinouLvEnabled();
+		}
+
+		private void P2_3_Ginou4Lv_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou4Lv = IsNumeric(P2_3_Ginou4Lv, (byte)13, (byte)0);
+		}
+
+		private void P2_3_Ginou5_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou5 = (byte)P2_3_Ginou5.SelectedIndex;
+			setPilotGinouLvEnabled();
+		}
+
+		private void P2_3_Ginou5Lv_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou5Lv = IsNumeric(P2_3_Ginou5Lv, (byte)13, (byte)0);
+		}
+
+		private void P2_3_Ginou6_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou6 = (byte)P2_3_Ginou6.SelectedIndex;
+			setPilotGinouLvEnabled();
+		}
+
+		private void P2_3_Ginou6Lv_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Ginou6Lv = IsNumeric(P2_3_Ginou6Lv, (byte)13, (byte)0);
+		}
+
+		private void P2_4_Tekioh1_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Tekioh1 = IsNumeric(P2_4_Tekioh1, (byte)5, (byte)0);
+		}
+
+		private void P2_4_Tekioh2_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Tekioh2 = IsNumeric(P2_4_Tekioh2, (byte)5, (byte)0);
+		}
+
+		private void P2_4_Tekioh3_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Tekioh3 = IsNumeric(P2_4_Tekioh3, (byte)5, (byte)0);
+		}
+
+		private void P2_4_Tekioh4_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].Tekioh4 = IsNumeric(P2_4_Tekioh4, (byte)5, (byte)0);
+		}
+
+		/// <summary>
+		/// Shows the command picked in the list of the pilot's six commands.
+		/// </summary>
+		private void P2_5_SCommandList_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1 ||
+				P2_5_SCommandList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.ReadDataViewFlag = true;
+
+			setPilotComboIndex(P2_5_SCommand, SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].SCommand[P2_5_SCommandList.SelectedIndex]);
+			P2_5_SCommandLv.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].SCommandLv[P2_5_SCommandList.SelectedIndex].ToString();
+			P2_5_SCommandSP.Text = SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].SCommandSP[P2_5_SCommandList.SelectedIndex].ToString();
+
+			SaveDataEdit.ReadDataViewFlag = false;
+		}
+
+		/// <summary>
+		/// The list index is stored as the command code, and the command's row is renamed.
+		/// </summary>
+		private void P2_5_SCommand_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1 ||
+				P2_5_SCommandList.SelectedIndex == -1 ||
+				P2_5_SCommand.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.ReadDataViewFlag = true;
+
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].SCommand[P2_5_SCommandList.SelectedIndex] = (byte)P2_5_SCommand.SelectedIndex;
+			P2_5_SCommandList.Items[P2_5_SCommandList.SelectedIndex] = P2_5_SCommand.Items[P2_5_SCommand.SelectedIndex].ToString();
+
+			SaveDataEdit.ReadDataViewFlag = false;
+		}
+
+		private void P2_5_SCommandLv_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1 ||
+				P2_5_SCommandList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].SCommandLv[P2_5_SCommandList.SelectedIndex] = IsNumeric(P2_5_SCommandLv, (byte)99, (byte)0);
+		}
+
+		private void P2_5_SCommandSP_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P2_PilotList.SelectedIndex == -1 ||
+				P2_5_SCommandList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.PilotData[P2_PilotList.SelectedIndex].SCommandSP[P2_5_SCommandList.SelectedIndex] = IsNumeric(P2_5_SCommandSP, (byte)255, (byte)0);
+		}
+		#endregion
+
+		#region Funds and Parts
+		/// <summary>
+		/// The funds and parts bounds are the ones AutoRun accepts. AutoRun type 0x28 writes
+		/// P3_1_Shikin.Text and relies on this handler to store it.
+		/// </summary>
+		private void P3_1_Shikin_TextChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.Shikin = IsNumeric(P3_1_Shikin, 99999999, 0);
+		}
+
+		/// <summary>
+		/// Row n of the list is Parts[n]; selecting a part shows its count.
+		/// </summary>
+		private void P3_2_PartsList_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P3_2_PartsList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.ReadDataViewFlag = true;
+
+			MainTip.SetToolTip(P3_2_PartsList, P3_2_PartsList.Items[P3_2_PartsList.SelectedIndex].ToString());
+			P3_2_PartsCount.Text = SaveDataEdit.DataBuffer.Parts[P3_2_PartsList.SelectedIndex].ToString();
+
+			SaveDataEdit.ReadDataViewFlag = false;
+		}
+
+		private void P3_2_PartsCount_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P3_2_PartsList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.Parts[P3_2_PartsList.SelectedIndex] = IsNumeric(P3_2_PartsCount, (byte)99, (byte)0);
+		}
+
+		/// <summary>
+		/// Row n of the list is SParts[n]; selecting a special part shows its count.
+		/// </summary>
+		private void P3_3_SPartsList_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P3_3_SPartsList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.ReadDataViewFlag = true;
+
+			MainTip.SetToolTip(P3_3_SPartsList, P3_3_SPartsList.Items[P3_3_SPartsList.SelectedIndex].ToString());
+			P3_3_SPartsCount.Text = SaveDataEdit.DataBuffer.SParts[P3_3_SPartsList.SelectedIndex].ToString();
+
+			SaveDataEdit.ReadDataViewFlag = false;
+		}
+
+		private void P3_3_SPartsCount_TextChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P3_3_SPartsList.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.SParts[P3_3_SPartsList.SelectedIndex] = IsNumeric(P3_3_SPartsCount, (byte)99, (byte)0);
+		}
+		#endregion
+
+		#region Extra
+		/// <summary>
+		/// The extras are stored only while the view is not being loaded; each text bound follows
+		/// the box's MaxLength.
+		/// </summary>
+		private void P4_1_Turn_TextChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.Turn = IsNumeric(P4_1_Turn, 999, 0);
+		}
+
+		private void P4_1_SRPoint_TextChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.SRPoint = IsNumeric(P4_1_SRPoint, (byte)99, (byte)0);
+		}
+
+		private void P4_1_AllBGM_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P4_1_AllBGM.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			MainTip.SetToolTip(P4_1_AllBGM, P4_1_AllBGM.Items[P4_1_AllBGM.SelectedIndex].ToString());
+			SaveDataEdit.DataBuffer.AllBGM = (byte)P4_1_AllBGM.SelectedIndex;
+		}
+
+		private void P4_1_Lap_TextChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.Lap = IsNumeric(P4_1_Lap, (byte)99, (byte)0);
+		}
+
+		private void P4_1_OK15_CheckedChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			if (P4_1_OK15.Checked)
+			{
+				SaveDataEdit.DataBuffer.OK15 = 1;
+			}
+			else
+			{
+				SaveDataEdit.DataBuffer.OK15 = 0;
+			}
+		}
+
+		/// <summary>
+		/// The scenario boxes are hidden; their list index is stored as it is.
+		/// </summary>
+		private void P4_1_ClearScenario_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P4_1_ClearScenario.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.DataBuffer.ClearScenario = P4_1_ClearScenario.SelectedIndex;
+		}
+
+		private void P4_1_NextScenario_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (
+				SaveDataEdit.ReadDataViewFlag ||
+				P4_1_NextScenario.SelectedIndex == -1
+				)
+			{
+				return;
+			}
+
+			SaveDataEdit.DataBuffer.NextScenario = P4_1_NextScenario.SelectedIndex;
+		}
+
+		private void P4_1_ScenarioNo_TextChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			// テキストボックスの値整形を通す
+			SaveDataEdit.DataBuffer.ScenarioNo = IsNumeric(P4_1_ScenarioNo, (byte)99, (byte)0);
+		}
+		#endregion
+
+		#region SystemData
+		/// <summary>
+		/// A tick sets the value 1, which SaveDataFile_System writes as the full pattern; clearing
+		/// the tick sets 0.
+		/// </summary>
+		private void PS1_1_Robot_CheckedChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			if (PS1_1_Robot.Checked)
+			{
+				SaveDataEdit.DataBuffer.Robot = 1;
+			}
+			else
+			{
+				SaveDataEdit.DataBuffer.Robot = 0;
+			}
+		}
+
+		private void PS1_1_Character_CheckedChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			if (PS1_1_Character.Checked)
+			{
+				SaveDataEdit.DataBuffer.Character = 1;
+			}
+			else
+			{
+				SaveDataEdit.DataBuffer.Character = 0;
+			}
+		}
+
+		private void PS1_1_Sound_CheckedChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			if (PS1_1_Sound.Checked)
+			{
+				SaveDataEdit.DataBuffer.Sound = 1;
+			}
+			else
+			{
+				SaveDataEdit.DataBuffer.Sound = 0;
+			}
+		}
+
+		private void PS1_1_Scenario_CheckedChanged(object sender, EventArgs e)
+		{
+			if (SaveDataEdit.ReadDataViewFlag)
+			{
+				return;
+			}
+
+			if (PS1_1_Scenario.Checked)
+			{
+				SaveDataEdit.DataBuffer.Scenario = 1;
+			}
+			else
+			{
+				SaveDataEdit.DataBuffer.Scenario = 0;
+			}
 		}
 		#endregion
 		#endregion

@@ -863,5 +863,174 @@ namespace drabedor {
 
       P2_PilotList_SelectedIndexChanged(sender, e);
     }
+
+    private void AutoRun4_08_Click(object sender, System.EventArgs e)
+    {
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot1.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot1[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot1[i]);
+          AutoRun(27, index);
+        }
+      }
+
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot2.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot2[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot2[i]);
+          AutoRun(27, index);
+        }
+      }
+
+      P2_PilotList_SelectedIndexChanged(sender, e);
+    }
+
+    private void AutoRun4_09_Click(object sender, System.EventArgs e)
+    {
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot1.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot1[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot1[i]);
+          AutoRun(28, index);
+        }
+      }
+
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot2.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot2[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot2[i]);
+          AutoRun(28, index);
+        }
+      }
+
+      P2_PilotList_SelectedIndexChanged(sender, e);
+    }
+
+    private void AutoRun4_10_Click(object sender, System.EventArgs e)
+    {
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot1.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot1[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot1[i]);
+          AutoRun(29, index);
+        }
+      }
+
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot2.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot2[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot2[i]);
+          AutoRun(29, index);
+        }
+      }
+
+      P2_PilotList_SelectedIndexChanged(sender, e);
+    }
+
+    private void AutoRun4_11_Click(object sender, System.EventArgs e)
+    {
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot1.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot1[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot1[i]);
+          AutoRun(30, index);
+        }
+      }
+
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot2.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot2[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot2[i]);
+          AutoRun(30, index);
+        }
+      }
+
+      P2_PilotList_SelectedIndexChanged(sender, e);
+    }
+
+    private void AutoRun4_12_Click(object sender, System.EventArgs e)
+    {
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot1.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot1[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot1[i]);
+          AutoRun(31, index);
+        }
+      }
+
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot2.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot2[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot2[i]);
+          AutoRun(31, index);
+        }
+      }
+
+      P2_PilotList_SelectedIndexChanged(sender, e);
+    }
+
+    private void AutoRun4_13_Click(object sender, System.EventArgs e)
+    {
+      // Type 32 follows the rule of AutoRun3_13: a pilot whose master record has EnemyFlag 13
+      // keeps its commands.
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot1.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot1[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot1[i]);
+          if (this.SaveDataEdit.DataBuffer.PilotMaster[this.SaveDataEdit.DataBuffer.PilotData[index].Code].EnemyFlag != 13)
+          {
+            AutoRun(32, index);
+          }
+        }
+      }
+
+      for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot2.Length; i++)
+      {
+        if (this.SaveDataEdit.DataBuffer.SonzaiPilot2[i] != 65535)
+        {
+          int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot2[i]);
+          if (this.SaveDataEdit.DataBuffer.PilotMaster[this.SaveDataEdit.DataBuffer.PilotData[index].Code].EnemyFlag != 13)
+          {
+            AutoRun(32, index);
+          }
+        }
+      }
+
+      P2_PilotList_SelectedIndexChanged(sender, e);
+    }
+
+    /*----------------------------------------------------*/
+    /* 資金パーツボタン押下処理                            */
+    /*----------------------------------------------------*/
+    private void AutoRunButton5_ButtonClick(object sender, System.EventArgs e)
+    {
+      // Types 0x28 and 0x29 take no list position. The funds box shows its new text at once, and
+      // the parts view is refreshed afterwards.
+      AutoRun(0x28, 0);
+      AutoRun(0x29, 0);
+
+      P3_2_PartsList_SelectedIndexChanged(sender, e);
+    }
+    private void AutoRun5_01_Click(object sender, System.EventArgs e)
+    {
+      AutoRun(0x28, 0);
+    }
+    private void AutoRun5_02_Click(object sender, System.EventArgs e)
+    {
+      AutoRun(0x29, 0);
+
+      P3_2_PartsList_SelectedIndexChanged(sender, e);
+    }
   }
 }

@@ -12,6 +12,35 @@ namespace drabedor
         #region "コントロールのイベント"
 
         /// <summary>
+        /// 「存在Lv1」にリストのユニットがアイテム選択された際のイベント
+        /// </summary>
+        private void P5_1_Sonzai1List_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+        {
+            if(SaveDataEdit.ReadDataViewFlag || P5_1_Sonzai1List.SelectedIndex == -1) return;
+
+            // Same sync as level 2: a code of 65535 maps to the last dropdown item, and a changed
+            // index runs the Unit/Pilot handlers below.
+            if(SaveDataEdit.DataBuffer.SonzaiUnit1[P5_1_Sonzai1List.SelectedIndex] != 65535)
+            {
+                P5_1_Sonzai1Unit.SelectedIndex = UnitCodeToIndex(SaveDataEdit.DataBuffer.SonzaiUnit1[P5_1_Sonzai1List.SelectedIndex]);
+            }
+            else
+            {
+                // A stored 65535 selects the last dropdown item, the one that stands for no unit.
+                P5_1_Sonzai1Unit.SelectedIndex = P5_1_Sonzai1Unit.Items.Count - 1;
+            }
+
+            if(SaveDataEdit.DataBuffer.SonzaiPilot1[P5_1_Sonzai1List.SelectedIndex] != 65535)
+            {
+                P5_1_Sonzai1Pilot.SelectedIndex = PilotCodeToIndex(SaveDataEdit.DataBuffer.SonzaiPilot1[P5_1_Sonzai1List.SelectedIndex]);
+            }
+            else
+            {
+                P5_1_Sonzai1Pilot.SelectedIndex = P5_1_Sonzai1Pilot.Items.Count - 1;
+            }        
+        }
+
+        /// <summary>
         /// 「存在Lv1」「ユニット」が選択された際のイベント
         /// </summary>
         private void P5_1_Sonzai1Unit_SelectedIndexChanged(System.Object sender, System.EventArgs e)

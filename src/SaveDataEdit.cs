@@ -1063,6 +1063,7 @@ namespace drabedor
             {
                 BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.Scenario, DataSet.ScenarioComp, 1);
             }
+            CheckSumCalc_System(readFile, writerFile);
             readFile.Close();
             writerFile.Close();
             fileStream.Close();

@@ -755,7 +755,7 @@ namespace drabedor
 		private void P1_ReturnButton1_Click(object sender, System.EventArgs e)
 		{
 			// On main tab 0 the last entry is not passed on to P1_UnitList. On tab 2 the index
-			// goes to the list of the selected P5 sub-tab, and sub-tab 2 gets nothing. Other main
+			// goes to the list of the selected P5 sub-tab, and sub-tab 3 gets nothing. Other main
 			// tabs ignore the choice.
 			switch(TopLevelForm.MainTab.SelectedIndex)
 			{
@@ -773,9 +773,9 @@ namespace drabedor
 						case 1:
 							TopLevelForm.P5_2_Sonzai2Unit.SelectedIndex = P1_SearchList1.SelectedIndex;
 							break;
-						case 2:
-							break;
 						case 3:
+							break;
+						case 2:
 							TopLevelForm.P5_3_Sonzai3Unit.SelectedIndex = P1_SearchList1.SelectedIndex;
 							break;
 					}
@@ -821,7 +821,7 @@ namespace drabedor
 		private void P2_ReturnButton1_Click(object sender, System.EventArgs e)
 		{
 			// Same rule as the unit page: on main tab 1 the last entry is not passed on to
-			// P2_PilotList, and P5 sub-tab 2 gets nothing.
+			// P2_PilotList, and P5 sub-tab 3 gets nothing.
 			switch(TopLevelForm.MainTab.SelectedIndex)
 			{
 				case 1:
@@ -837,9 +837,9 @@ namespace drabedor
 						case 1:
 							TopLevelForm.P5_2_Sonzai2Pilot.SelectedIndex = P2_SearchList1.SelectedIndex;
 							break;
-						case 2:
-							break;
 						case 3:
+							break;
+						case 2:
 							TopLevelForm.P5_3_Sonzai3Pilot.SelectedIndex = P2_SearchList1.SelectedIndex;
 							break;
 					}
