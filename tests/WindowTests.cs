@@ -100,13 +100,13 @@ namespace drabedor.Tests
             byte[] stage = NewStage();
             SaveDataEdit.DataSet data = form.SaveDataEdit.DataBuffer;
             int enemy = data.EnemyUnitIndex[0];
-            int after = data.UnitData.Length;
-            for (int i = 0; i < data.UnitData.Length; i++)
-            {
-                if (data.UnitData[i].Code > enemy && after == data.UnitData.Length) after = i;
-            }
+            int enemyPilot = data.EnemyPilotIndex[0];
+            int after = 0;
+            while (data.UnitData[after].Code < enemy) after++;
+            int afterPilot = 0;
+            while (data.PilotData[afterPilot].Code < enemyPilot) afterPilot++;
             stage[UnitSlot + 80 * after + 0x1C] = 0x2A;              // BGM of the first unit after the enemy
-            stage[PilotSlot + 152 * 3 + 4] = 0x33;                   // PP of pilot slot 3
+            stage[PilotSlot + 152 * afterPilot + 4] = 0x33;          // PP of the first pilot after the enemy
             OpenStage(stage);
             form.CheatCodeButton.PerformClick();
             CodeForm code = form.CodeForm;
@@ -125,6 +125,9 @@ namespace drabedor.Tests
             Assert.Equal(new[] { "[已追加的敌方机体]", "0=0", "[已追加的敌方机师]", "0=0" }, File.ReadAllLines(SettingsPath));
             Assert.Equal(data.UnitMaster[enemy].Name, form.P1_UnitList.Items[after]);
             Assert.Equal(0x2A, data.UnitData[after + 1].BGM);
+            Assert.Equal(0, saved[PilotSlot + 152 * afterPilot + 4]);
+            Assert.Equal(0x33, saved[PilotSlot + 152 * (afterPilot + 1) + 4]);
+            Assert.Equal(data.PilotMaster[enemyPilot].Name, form.P2_PilotList.Items[afterPilot]);
             Assert.Equal(1, code.P4_1_EnemyUnitList3.Items.Count);
             Assert.Equal(0, code.P4_1_EnemyUnitList1.Items.Count);
         }
