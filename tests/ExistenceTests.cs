@@ -83,7 +83,7 @@ namespace drabedor.Tests
             form.P5_4_UnitAddButton.PerformClick();
             Assert.Equal(2, form.P5_4_MltPilotUnitList.Items.Count);
             form.P5_4_UnitDelButton.PerformClick();
-            Assert.Equal(1, form.P5_4_MltPilotUnitList.Items.Count);
+            Assert.Single(form.P5_4_MltPilotUnitList.Items);
 
             // Changing the row's unit moves the whole chain.
             form.P5_4_MltPilotUnitList.SelectedIndex = 0;

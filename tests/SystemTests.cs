@@ -18,6 +18,9 @@ namespace drabedor.Tests
             byte[] data = new byte[SystemSize];
             Pattern(SaveDataEdit.DataSet.RobotComp).CopyTo(data, 0x04);
             data[0x84] = 0x3F;
+            data[1000] = 0x34;
+            data[1001] = 0x12;
+            data[228238] = 0xFF;
             string path = Path.Combine(folder, "system.bin");
             File.WriteAllBytes(path, data);
 
@@ -38,6 +41,7 @@ namespace drabedor.Tests
             Assert.Equal(0, saved[0x104]);
             int sum = 0;
             for (int at = 356; at < 228240 - 1; at += 2) sum = (sum + Get16(saved, at)) & 0xFFFF;
+            Assert.Equal(0x1234 + 0xFF, sum);
             Assert.Equal(sum, Get16(saved, 228240));
             Assert.False(form.PS1_1_Character.Enabled);
 

@@ -116,7 +116,7 @@ namespace drabedor.Tests
             code.P2_1_EnemyPilotList1.SelectedIndex = 0;
             Click(code.SearchToolStrip, "PilotAddButton");
             code.CodeTab.SelectedIndex = 3;
-            Assert.Equal(1, code.P4_1_EnemyUnitList1.Items.Count);
+            Assert.Single(code.P4_1_EnemyUnitList1.Items);
             Click(code.SearchToolStrip, "SaveButton");
 
             byte[] saved = File.ReadAllBytes(stagePath);
@@ -128,8 +128,8 @@ namespace drabedor.Tests
             Assert.Equal(0, saved[PilotSlot + 152 * afterPilot + 4]);
             Assert.Equal(0x33, saved[PilotSlot + 152 * (afterPilot + 1) + 4]);
             Assert.Equal(data.PilotMaster[enemyPilot].Name, form.P2_PilotList.Items[afterPilot]);
-            Assert.Equal(1, code.P4_1_EnemyUnitList3.Items.Count);
-            Assert.Equal(0, code.P4_1_EnemyUnitList1.Items.Count);
+            Assert.Single(code.P4_1_EnemyUnitList3.Items);
+            Assert.Empty(code.P4_1_EnemyUnitList1.Items);
         }
     }
 }
