@@ -982,13 +982,13 @@ namespace drabedor {
     private void AutoRun4_13_Click(object sender, System.EventArgs e)
     {
       // Type 32 follows the rule of AutoRun3_13: a pilot whose master record has EnemyFlag 13
-      // keeps its commands.
+      // keeps its commands. An owned pilot that the pilot list does not hold is left as it is.
       for (int i = 0; i < this.SaveDataEdit.DataBuffer.SonzaiPilot1.Length; i++)
       {
         if (this.SaveDataEdit.DataBuffer.SonzaiPilot1[i] != 65535)
         {
           int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot1[i]);
-          if (this.SaveDataEdit.DataBuffer.PilotMaster[this.SaveDataEdit.DataBuffer.PilotData[index].Code].EnemyFlag != 13)
+          if (index != -1 && this.SaveDataEdit.DataBuffer.PilotMaster[this.SaveDataEdit.DataBuffer.PilotData[index].Code].EnemyFlag != 13)
           {
             AutoRun(32, index);
           }
@@ -1000,7 +1000,7 @@ namespace drabedor {
         if (this.SaveDataEdit.DataBuffer.SonzaiPilot2[i] != 65535)
         {
           int index = PilotCodeToIndex(this.SaveDataEdit.DataBuffer.SonzaiPilot2[i]);
-          if (this.SaveDataEdit.DataBuffer.PilotMaster[this.SaveDataEdit.DataBuffer.PilotData[index].Code].EnemyFlag != 13)
+          if (index != -1 && this.SaveDataEdit.DataBuffer.PilotMaster[this.SaveDataEdit.DataBuffer.PilotData[index].Code].EnemyFlag != 13)
           {
             AutoRun(32, index);
           }

@@ -75,6 +75,21 @@ namespace drabedor.Tests
         }
 
         [Fact]
+        public void CommandResetPassesOverAnOwnedPilotThatTheListDoesNotHold()
+        {
+            byte[] stage = NewStage();
+            PutSonzai(stage, 0, 2, 9);                              // pilot 9: master flag 0, not listed
+            PutSonzai(stage, 1, 4, 3);
+            OpenStage(stage);
+            SaveDataEdit.DataSet data = form.SaveDataEdit.DataBuffer;
+            Assert.Equal(-1, System.Array.FindIndex(data.PilotData, pilot => pilot.Code == 9));
+            Assert.NotEqual(data.PilotMaster[3].SCommand, data.PilotData[3].SCommand);
+            form.AutoRun4_13.PerformClick();
+            Assert.Equal(data.PilotMaster[3].SCommand, data.PilotData[3].SCommand);
+            Assert.Equal(data.PilotMaster[3].SCommandSP, data.PilotData[3].SCommandSP);
+        }
+
+        [Fact]
         public void FundsAndPartsButtonSetsEveryCount()
         {
             WriteAutorun("[资金/芯片]\n资金=4321\n强化芯片=55\n");

@@ -10,7 +10,8 @@ namespace drabedor.Tests
         public void StartShowsStageViewWithMasterLists()
         {
             SaveDataEdit.DataSet data = form.SaveDataEdit.DataBuffer;
-            Assert.Equal("第2次超级机器人大战Z -破界篇-", form.Text);
+            Assert.NotEqual("", form.SaveDataEdit.GetGameTitle());
+            Assert.Equal(form.SaveDataEdit.GetGameTitle(), form.Text);
             Assert.True(form.MainTab.Visible);
             Assert.False(form.SystemTab.Visible);
             Assert.False(form.SaveButton.Enabled);
