@@ -1844,14 +1844,20 @@ namespace drabedor
                         continue;
                     }
                     // Advances past every unread record whose Code does not exceed the new Code,
-                    // and the last one read is kept for this slot. Example: unread Codes 4 and 7
-                    // with a new Code of 7 leave the record of Code 7 in DataTemp[i].
+                    // and the last one read is kept for this slot only when its Code is the new
+                    // Code. Example: unread Codes 4 and 7 with a new Code of 7 leave the record of
+                    // Code 7 in DataTemp[i]; with a new Code of 5, Code 4 was removed and the slot
+                    // gets the blank record.
                     while (Index < UnitData.Length && NewUnitData[i].Code >= UnitData[Index].Code)
                     {
                         // Unit slots start at 0x390 and are 80 bytes apart. Example: slot 2 starts
                         // at 0x390 + 160 = 0x430.
                         DataTemp[i] = BinaryFileHandler.ReadBytesString(oReader, 0x00000390 + 80 * Index, 80, 1);
                         Index++;
+                    }
+                    if (UnitData[Index - 1].Code != NewUnitData[i].Code)
+                    {
+                        DataTemp[i] = BlankUnitData;
                     }
                 }
 
@@ -1966,6 +1972,10 @@ namespace drabedor
                         // 0xB88C.
                         DataTemp[i] = BinaryFileHandler.ReadBytesString(oReader, 0x0000B7F4 + 152 * Index, 148, 1);
                         Index++;
+                    }
+                    if (PilotData[Index - 1].Code != NewPilotData[i].Code)
+                    {
+                        DataTemp[i] = BlankPilotData;
                     }
                 }
 

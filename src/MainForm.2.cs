@@ -156,8 +156,10 @@ namespace drabedor
 			StringByteLength=Encoding.GetEncoding("Shift_JIS").GetByteCount(Result);
 			if(StringByteLength>MaxByteLength){
 				StringByteArray=Encoding.GetEncoding("Shift_JIS").GetBytes(CheckTextBox.Text);
-				// The cut counts bytes, so it can fall inside a two-byte character.
-				Result=Encoding.GetEncoding("Shift_JIS").GetString(StringByteArray,0,MaxByteLength);
+				// The cut counts bytes, so it can fall inside a two-byte character. A decoder that is
+				// not flushed holds that half character back instead of decoding it.
+				char[] StringCharArray=new char[MaxByteLength];
+				Result=new String(StringCharArray,0,Encoding.GetEncoding("Shift_JIS").GetDecoder().GetChars(StringByteArray,0,MaxByteLength,StringCharArray,0,false));
 			}
 			return Result;
 		}

@@ -160,10 +160,11 @@ namespace drabedor
 		}
 
 		// "木有" is appended after all units, so its index equals UnitData.Length, one past the last
-		// unit. The multi-pilot list gets no such entry.
+		// unit. The multi-pilot unit list gets it too, as the row without a unit.
 		P5_1_Sonzai1Unit.Items.Add("木有");
 		P5_2_Sonzai2Unit.Items.Add("木有");
 		P5_3_Sonzai3Unit.Items.Add("木有");
+		P5_4_MltPilotUnit.Items.Add("木有");
 
 		//一覧をセット
 		SaveDataEdit.DataBuffer.UnitData = new SaveDataEdit.DataSet.UnitDataStruct[unitlistindex.Count];

@@ -124,6 +124,18 @@ namespace drabedor {
         Buffer[id - 1] = this.SaveDataEdit.DataBuffer.MltPilot[id];
         this.SaveDataEdit.DataBuffer.MltPilot[id].Initialize();
       }
+      //保持データも区間移動に合わせる
+      for (int i = 0; i < MltPolotNowSelectData.Count; i++)
+      {
+        // A held entry whose record moved down takes the new slot number, so that a later move
+        // writes it back to the slot that now holds it.
+        SaveDataEdit.DataSet.MltPilotStruct HeldData = (SaveDataEdit.DataSet.MltPilotStruct)MltPolotNowSelectData[i];
+        if (HeldData.Index > NowData.Index)
+        {
+          HeldData.Index--;
+          MltPolotNowSelectData[i] = HeldData;
+        }
+      }
 
       //パイロットポインタだけ消しておく
       MltPolotNowSelectData.RemoveAt(P5_4_MltPilotPilotList.SelectedIndex);

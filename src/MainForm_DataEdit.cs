@@ -485,11 +485,11 @@ namespace drabedor
             }
 
             // Chains are matched on Unit when they are walked. Every entry of the shown chain
-            // takes the new unit code so that it stays attached to this row.
+            // takes the row's new unit code, 65535 for "木有", so that it stays attached to this row.
             for(int i = 0; i < MltPolotNowSelectData.Count; i++)
             {
                 SaveDataEdit.DataSet.MltPilotStruct Data1 = (SaveDataEdit.DataSet.MltPilotStruct)MltPolotNowSelectData[i];
-                Data1.Unit = SaveDataEdit.DataBuffer.UnitData[P5_4_MltPilotUnit.SelectedIndex].Code;
+                Data1.Unit = SaveDataEdit.DataBuffer.MltPilotUnitCode[P5_4_MltPilotUnitList.SelectedIndex];
                 MltPolotNowSelectData[i] = Data1;
                 SaveDataEdit.DataBuffer.MltPilot[Data1.Index] = Data1;
             }
@@ -599,11 +599,11 @@ namespace drabedor
             if(SaveDataEdit.ReadDataViewFlag || P5_4_MltPilotUnitList.SelectedIndex == -1) return;
 
             SaveDataEdit.ReadDataViewFlag = true;            
-            // Element 0 is the chain head of the selected row. This relies on the list handler
-            // having loaded a chain with at least one entry.
-            SaveDataEdit.DataSet.MltPilotStruct T_ListData = (SaveDataEdit.DataSet.MltPilotStruct)MltPolotNowSelectData[0];   
+            // Element 0 is the chain head of the selected row. A row without a unit has no chain
+            // loaded, so nothing is walked and only the row is removed.
+            SaveDataEdit.DataSet.MltPilotStruct T_ListData = MltPolotNowSelectData.Count > 0 ? (SaveDataEdit.DataSet.MltPilotStruct)MltPolotNowSelectData[0] : default(SaveDataEdit.DataSet.MltPilotStruct);
 
-            FLSentinel = 0;         
+            FLSentinel = MltPolotNowSelectData.Count > 0 ? 0 : 1;
             ID1 = T_ListData.ID;
             // Walks the chain from the head and removes each entry found. Later slots shift down
             // by one, so the array stays packed from the front.

@@ -92,5 +92,48 @@ namespace drabedor.Tests
             Assert.Equal(new List<int> { 1, 5 }, Chain(saved, 4));
             Assert.Equal(0xFFFF, Get16(saved, 0x2897C + 16 * 2 + 8));
         }
+
+        [Fact]
+        public void AMoveAfterARemovalWritesTheShiftedSlots()
+        {
+            byte[] data = NewStage();
+            PutMltPilot(data, 0, 1, 3, 0, 0xFFFF, 1);
+            PutMltPilot(data, 1, 2, 3, 1, 0, 2);
+            PutMltPilot(data, 2, 5, 3, 2, 1, 0xFFFF);
+            PutMltPilot(data, 3, 6, 4, 3, 0xFFFF, 0xFFFF);
+            OpenStage(data);
+            form.MainTab.SelectedIndex = 2;
+            form.P5_Tab.SelectedIndex = 3;
+            form.P5_4_PilotDelButton.PerformClick();
+            form.P5_4_MltPilotPilotList.SelectedIndex = 1;
+            form.P5_4_PilotUpButton.PerformClick();
+            byte[] saved = SaveStage();
+            Assert.Equal(new List<int> { 5, 2 }, Chain(saved, 3));
+            Assert.Equal(new List<int> { 6 }, Chain(saved, 4));
+        }
+
+        [Fact]
+        public void ARowSetToNoUnitLeavesItsChainAndCanBeRemoved()
+        {
+            byte[] data = NewStage();
+            PutMltPilot(data, 0, 1, 3, 0, 0xFFFF, 1);
+            PutMltPilot(data, 1, 2, 3, 1, 0, 0xFFFF);
+            PutMltPilot(data, 2, 6, 4, 2, 0xFFFF, 0xFFFF);
+            OpenStage(data);
+            form.MainTab.SelectedIndex = 2;
+            form.P5_Tab.SelectedIndex = 3;
+            form.P5_4_MltPilotUnit.SelectedIndex = UnitCount - 1;
+            Assert.Equal(form.SaveDataEdit.DataBuffer.UnitData[UnitCount - 1].Code, form.SaveDataEdit.DataBuffer.MltPilotUnitCode[0]);
+            form.P5_4_MltPilotUnit.SelectedIndex = UnitCount;
+            Assert.Equal("木有", form.P5_4_MltPilotUnitList.Items[0]);
+            form.P5_4_MltPilotUnitList.SelectedIndex = 1;
+            form.P5_4_MltPilotUnitList.SelectedIndex = 0;
+            Assert.False(form.P5_4_MltPilotPilotList.Enabled);
+            form.P5_4_UnitDelButton.PerformClick();
+            Assert.Single(form.P5_4_MltPilotUnitList.Items);
+            byte[] saved = SaveStage();
+            Assert.Equal(0xFFFF, Get16(saved, 0x2897C + 4));
+            Assert.Equal(new List<int> { 6 }, Chain(saved, 4));
+        }
     }
 }

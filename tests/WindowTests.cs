@@ -131,5 +131,52 @@ namespace drabedor.Tests
             Assert.Single(code.P4_1_EnemyUnitList3.Items);
             Assert.Empty(code.P4_1_EnemyUnitList1.Items);
         }
+
+        [Fact]
+        public void CodeWindowSaveBlanksTheSlotThatARemovedEnemyLeaves()
+        {
+            // Enemies 9 and 10 stand side by side: 9 is in the save, 10 takes its place.
+            string masterPath = Path.Combine(Application.StartupPath, "master.ini");
+            byte[] master = File.ReadAllBytes(masterPath);
+            File.WriteAllText(masterPath, File.ReadAllText(masterPath).Replace("10=8,机体010", "10=0,机体010").Replace("10=4,机师010", "10=0,机师010"));
+            File.WriteAllText(SettingsPath, "[已追加的敌方机体]\n0=0\n[已追加的敌方机师]\n0=0\n");
+            MainForm second = new MainForm();
+            try
+            {
+                second.Show();
+                byte[] stage = NewStage();
+                stage[UnitSlot + 80 * 9 + 0x1C] = 0x2A;
+                stage[UnitSlot + 80 * 10 + 0x1C] = 0x2B;
+                stage[PilotSlot + 152 * 9 + 4] = 0x33;
+                stage[PilotSlot + 152 * 10 + 4] = 0x34;
+                stagePath = Path.Combine(folder, "stage.bin");
+                File.WriteAllBytes(stagePath, stage);
+                Assert.True(second.SaveDataEdit.OpenDataFile_Stage(stagePath));
+                second.CheatCodeButton.Enabled = true;
+                second.CheatCodeButton.PerformClick();
+                CodeForm code = second.CodeForm;
+                Click(code.SearchToolStrip, "UnitDelButton");
+                code.P1_1_EnemyUnitList1.SelectedIndex = 1;
+                Click(code.SearchToolStrip, "UnitAddButton");
+                code.CodeTab.SelectedIndex = 1;
+                Click(code.SearchToolStrip, "PilotDelButton");
+                code.P2_1_EnemyPilotList1.SelectedIndex = 1;
+                Click(code.SearchToolStrip, "PilotAddButton");
+                code.CodeTab.SelectedIndex = 3;
+                Click(code.SearchToolStrip, "SaveButton");
+                code.Close();
+
+                byte[] saved = File.ReadAllBytes(stagePath);
+                Assert.Equal(0, saved[UnitSlot + 80 * 9 + 0x1C]);
+                Assert.Equal(0x2B, saved[UnitSlot + 80 * 10 + 0x1C]);
+                Assert.Equal(0, saved[PilotSlot + 152 * 9 + 4]);
+                Assert.Equal(0x34, saved[PilotSlot + 152 * 10 + 4]);
+            }
+            finally
+            {
+                File.WriteAllBytes(masterPath, master);
+                second.Close();
+            }
+        }
     }
 }
