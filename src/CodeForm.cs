@@ -856,7 +856,7 @@ namespace drabedor
             this.SearchToolStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
-            ResourceLoading.ControlResourceLoader.load_resources(this);
+            resources.ApplyResources(this, "$this");
         }
 		#endregion
 

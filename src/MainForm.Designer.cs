@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using ResourceLoading;
 
 
 
@@ -17,8 +16,8 @@ namespace drabedor
     {
 
         /// <summary>
-        /// Builds all controls first, then calls ControlResourceLoader.load_resources last, once
-        /// every control exists.
+        /// Builds all controls first, then applies the form's resources last, once every control
+        /// exists.
         /// </summary>
         private void InitializeComponent()
         {
@@ -3053,7 +3052,7 @@ namespace drabedor
             this.SystemTabPage1_1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
-            ControlResourceLoader.load_resources(this);
+            resources.ApplyResources(this, "$this");
         }
         private System.ComponentModel.IContainer components;
         public System.Windows.Forms.TabControl MainTab;

@@ -468,7 +468,7 @@ namespace drabedor
 			this.Page4Panel.PerformLayout();
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			ResourceLoading.ControlResourceLoader.load_resources(this);
+			resources.ApplyResources(this, "$this");
 		}
 		
 		protected MainForm topLevelForm;
