@@ -97,12 +97,12 @@ namespace drabedor
 					// checks never fails, so only the upper bound filters.
 					try
 					{
-						string strRet = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","HP");
-						byte btRet = Convert.ToByte(strRet);
+						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","HP");
+						byte readValue = Convert.ToByte(readData);
 						// Mech stats accept 0 to 0x0f (15). 附加能力 stops at 0x0e (14) and chips at
 						// 0x2d (45).
-						if(btRet >= 0x00 && btRet <= 0x0f)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].HP = btRet;
+						if(readValue >= 0x00 && readValue <= 0x0f)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].HP = readValue;
 					}
 					catch
 					{
@@ -113,9 +113,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","EN");
-						byte dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x0f)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].EN = dataSelect;
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x0f)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].EN = readValue;
 					}
 					catch
 					{
@@ -126,9 +126,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","运动性");
-						byte dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x0f)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].Undou = dataSelect;
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x0f)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].Undou = readValue;
 					}
 					catch
 					{
@@ -139,9 +139,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","装甲值");
-						byte dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x0f)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].Soukou = dataSelect;
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x0f)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].Soukou = readValue;
 					}
 					catch
 					{
@@ -151,9 +151,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","照准值");
-						byte dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x0f)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].Syoujyun = dataSelect;
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x0f)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].Syoujyun = readValue;
 					}
 					catch
 					{
@@ -163,9 +163,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","附加能力");
-						byte dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x0e)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].Bonus = dataSelect;
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x0e)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].Bonus = readValue;
 					}
 					catch
 					{
@@ -175,9 +175,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","武器");
-						byte dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x0f)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].Buki = dataSelect;
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x0f)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].Buki = readValue;
 					}
 					catch
 					{
@@ -187,26 +187,26 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","装备强化芯片1");
-						byte dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x2d)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].Parts1 = dataSelect;
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].Parts1 = readValue;
 
 						// The four chip reads share one try. A bad chip 1 value also skips chips 2
 						// to 4, while a chip already written stays written.
 						readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","装备强化芯片2");
-						dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x2d)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].Parts2 = dataSelect;
+						readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].Parts2 = readValue;
 
 						readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","装备强化芯片3");
-						dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x2d)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].Parts3 = dataSelect;
+						readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].Parts3 = readValue;
 
 						readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机体","装备强化芯片4");
-						dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0x00 && dataSelect <= 0x2d)		// 参数下界检查
-							SaveDataEdit.DataBuffer.UnitData[index].Parts4 = dataSelect;
+						readValue = Convert.ToByte(readData);
+						if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+							SaveDataEdit.DataBuffer.UnitData[index].Parts4 = readValue;
 					}
 					catch
 					{
@@ -217,11 +217,11 @@ namespace drabedor
 
 					try
 					{
-						string strRet = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","经验值");
-						int btRet = Convert.ToInt32(strRet);
+						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","经验值");
+						int readValue = Convert.ToInt32(readData);
 						// Experience is accepted from 0 to 49000 inclusive.
-						if(btRet >= 0 && btRet <= 49000)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].EXP = btRet;
+						if(readValue >= 0 && readValue <= 49000)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].EXP = readValue;
 					}
 					catch
 					{
@@ -232,9 +232,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","PP");
-						int dataSelect = Convert.ToInt32(readData);
-						if(dataSelect >= 0 && dataSelect <= 9999)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].PP = dataSelect;
+						int readValue = Convert.ToInt32(readData);
+						if(readValue >= 0 && readValue <= 9999)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].PP = readValue;
 					}
 					catch
 					{
@@ -244,14 +244,14 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","击坠数");
-						int dataSelect = Convert.ToInt32(readData);
-						if(dataSelect >= 0 && dataSelect <= 999)		// 参数下界检查
+						int readValue = Convert.ToInt32(readData);
+						if(readValue >= 0 && readValue <= 999)		// 参数下界检查
 						{
 							// The kill count only rises; a file value below the current count is
 							// ignored.
-							if(SaveDataEdit.DataBuffer.PilotData[index].Kill < dataSelect)
+							if(SaveDataEdit.DataBuffer.PilotData[index].Kill < readValue)
 							{
-								SaveDataEdit.DataBuffer.PilotData[index].Kill = dataSelect;
+								SaveDataEdit.DataBuffer.PilotData[index].Kill = readValue;
 							}
 						}
 					}
@@ -263,10 +263,10 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","格斗");
-						int dataSelect = Convert.ToInt32(readData);
+						int readValue = Convert.ToInt32(readData);
 						// Each pilot stat accepts 0 to 400.
-						if(dataSelect >= 0 && dataSelect <= 400)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Kakutou = dataSelect;
+						if(readValue >= 0 && readValue <= 400)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Kakutou = readValue;
 					}
 					catch
 					{
@@ -277,9 +277,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","射击");
-						int dataSelect = Convert.ToInt32(readData);
-						if(dataSelect >= 0 && dataSelect <= 400)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Syageki = dataSelect;
+						int readValue = Convert.ToInt32(readData);
+						if(readValue >= 0 && readValue <= 400)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Syageki = readValue;
 					}
 					catch
 					{
@@ -289,9 +289,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技量");
-						int dataSelect = Convert.ToInt32(readData);
-						if(dataSelect >= 0 && dataSelect <= 400)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Giryo = dataSelect;
+						int readValue = Convert.ToInt32(readData);
+						if(readValue >= 0 && readValue <= 400)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Giryo = readValue;
 					}
 					catch
 					{
@@ -301,9 +301,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","防御");
-						int dataSelect = Convert.ToInt32(readData);
-						if(dataSelect >= 0 && dataSelect <= 400)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Bougyo = dataSelect;
+						int readValue = Convert.ToInt32(readData);
+						if(readValue >= 0 && readValue <= 400)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Bougyo = readValue;
 					}
 					catch
 					{
@@ -313,9 +313,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","回避");
-						int dataSelect = Convert.ToInt32(readData);
-						if(dataSelect >= 0 && dataSelect <= 400)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Kaihi = dataSelect;
+						int readValue = Convert.ToInt32(readData);
+						if(readValue >= 0 && readValue <= 400)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Kaihi = readValue;
 					}
 					catch
 					{
@@ -325,9 +325,9 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","命中");
-						int dataSelect = Convert.ToInt32(readData);
-						if(dataSelect >= 0 && dataSelect <= 400)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Meicyu = dataSelect;
+						int readValue = Convert.ToInt32(readData);
+						if(readValue >= 0 && readValue <= 400)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Meicyu = readValue;
 					}
 					catch
 					{
@@ -336,8 +336,8 @@ namespace drabedor
 				case 0x1D:
 					try
 					{
-						string buffer = "";
-						byte bData = 0;
+						string readData = "";
+						byte readValue = 0;
 						byte[]DataSkill = new byte[]{0x00,0x00,0x00,0x00,0x00,0x00};
 						byte[]DataSkillLv = new byte[]{0x00,0x00,0x00,0x00,0x00,0x00};
 						byte[]DataSkillWrite = new byte[]{0x00,0x00,0x00,0x00,0x00,0x00};
@@ -362,121 +362,121 @@ namespace drabedor
 						// index.
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能1");
-							bData = Convert.ToByte(buffer);
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能1");
+							readValue = Convert.ToByte(readData);
 							// Skill IDs accept 0 to 0x2d (45) and levels accept 0 to 0x0d (13).
-							if(bData >= 0x00 && bData <= 0x2d)		// 参数下界检查
-								DataSkillWrite[0x00] = bData;
+							if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+								DataSkillWrite[0x00] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能1Lv");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x0d)		// 参数下界检查
-								DataSkillLvWrite[0x00] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能1Lv");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x0d)		// 参数下界检查
+								DataSkillLvWrite[0x00] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能2");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x2d)		// 参数下界检查
-								DataSkillWrite[0x01] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能2");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+								DataSkillWrite[0x01] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能2Lv");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x0d)		// 参数下界检查
-								DataSkillLvWrite[0x01] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能2Lv");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x0d)		// 参数下界检查
+								DataSkillLvWrite[0x01] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能3");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x2d)		// 参数下界检查
-								DataSkillWrite[0x02] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能3");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+								DataSkillWrite[0x02] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能3Lv");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x0d)		// 参数下界检查
-								DataSkillLvWrite[0x02] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能3Lv");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x0d)		// 参数下界检查
+								DataSkillLvWrite[0x02] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能4");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x2d)		// 参数下界检查
-								DataSkillWrite[0x03] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能4");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+								DataSkillWrite[0x03] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能4Lv");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x0d)		// 参数下界检查
-								DataSkillLvWrite[0x03] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能4Lv");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x0d)		// 参数下界检查
+								DataSkillLvWrite[0x03] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能5");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x2d)		// 参数下界检查
-								DataSkillWrite[0x04] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能5");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+								DataSkillWrite[0x04] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能5Lv");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x0d)		// 参数下界检查
-								DataSkillLvWrite[0x04] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能5Lv");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x0d)		// 参数下界检查
+								DataSkillLvWrite[0x04] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能6");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x2d)		// 参数下界检查
-								DataSkillWrite[0x05] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能6");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x2d)		// 参数下界检查
+								DataSkillWrite[0x05] = readValue;
 						}
 						catch
 						{
 						}
 						try
 						{
-							buffer = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能6Lv");
-							bData = Convert.ToByte(buffer);
-							if(bData >= 0x00 && bData <= 0x0d)		// 参数下界检查
-								DataSkillLvWrite[0x05] = bData;
+							readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","技能6Lv");
+							readValue = Convert.ToByte(readData);
+							if(readValue >= 0x00 && readValue <= 0x0d)		// 参数下界检查
+								DataSkillLvWrite[0x05] = readValue;
 						}
 						catch
 						{
@@ -546,10 +546,10 @@ namespace drabedor
 				case 0x1E:
 					try
 					{
-						string Rd1 = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","地形适应空");
-						byte byData = Convert.ToByte(Rd1);
-						if(byData >= 0 && byData <= 5)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Tekioh1 = byData;
+						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","地形适应空");
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0 && readValue <= 5)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Tekioh1 = readValue;
 					}
 					catch
 					{
@@ -557,10 +557,10 @@ namespace drabedor
 
 					try
 					{
-						string Rd1 = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","地形适应陆");
-						byte byData = Convert.ToByte(Rd1);
-						if(byData >= 0 && byData <= 5)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Tekioh2 = byData;
+						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","地形适应陆");
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0 && readValue <= 5)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Tekioh2 = readValue;
 					}
 					catch
 					{
@@ -568,10 +568,10 @@ namespace drabedor
 
 					try
 					{
-						string Rd1 = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","地形适应海");
-						byte byData = Convert.ToByte(Rd1);
-						if(byData >= 0 && byData <= 5)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Tekioh3 = byData;
+						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","地形适应海");
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0 && readValue <= 5)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Tekioh3 = readValue;
 					}
 					catch
 					{
@@ -579,10 +579,10 @@ namespace drabedor
 
 					try
 					{
-						string Rd1 = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","地形适应宇");
-						byte byData = Convert.ToByte(Rd1);
-						if(byData >= 0 && byData <= 5)		// 参数下界检查
-							SaveDataEdit.DataBuffer.PilotData[index].Tekioh4 = byData;
+						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","地形适应宇");
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0 && readValue <= 5)		// 参数下界检查
+							SaveDataEdit.DataBuffer.PilotData[index].Tekioh4 = readValue;
 					}
 					catch
 					{
@@ -592,14 +592,14 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","精神指令消费SP");
-						byte dataSelect = Convert.ToByte(readData);
+						byte readValue = Convert.ToByte(readData);
 						// The byte type already limits SP to 0 to 255, so every parsed value
 						// passes and is written to all command slots.
-						if(dataSelect >= 0 && dataSelect <= 255)		// 参数下界检查
+						if(readValue >= 0 && readValue <= 255)		// 参数下界检查
 						{
 							for(int i=0;i<SaveDataEdit.DataBuffer.PilotData[index].SCommandSP.Length;i++)
 							{
-								SaveDataEdit.DataBuffer.PilotData[index].SCommandSP[i] = dataSelect;
+								SaveDataEdit.DataBuffer.PilotData[index].SCommandSP[i] = readValue;
 							}
 						}
 					}
@@ -610,13 +610,13 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"机师","精神指令习得Lv");
-						byte dataSelect = Convert.ToByte(readData);
+						byte readValue = Convert.ToByte(readData);
 						// The same learn level, 0 to 99, is given to every command.
-						if(dataSelect >= 0 && dataSelect <= 99)		// 参数下界检查
+						if(readValue >= 0 && readValue <= 99)		// 参数下界检查
 						{
 							for(int i=0;i<SaveDataEdit.DataBuffer.PilotData[index].SCommandSP.Length;i++)
 							{
-								SaveDataEdit.DataBuffer.PilotData[index].SCommandLv[i] = dataSelect;
+								SaveDataEdit.DataBuffer.PilotData[index].SCommandLv[i] = readValue;
 							}
 						}
 					}
@@ -638,10 +638,10 @@ namespace drabedor
 				case 0x28:
 					try
 					{
-						string strRet = IniFileHandler.GetKeyString(AutoRunFilePath,"资金/芯片","资金");
-						int btRet = Convert.ToInt32(strRet);
-						if(btRet >= 0 && btRet <= 99999999)		// 参数下界检查
-							P3_1_Shikin.Text = strRet;
+						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"资金/芯片","资金");
+						int readValue = Convert.ToInt32(readData);
+						if(readValue >= 0 && readValue <= 99999999)		// 参数下界检查
+							P3_1_Shikin.Text = readData;
 					}
 					catch
 					{
@@ -652,12 +652,12 @@ namespace drabedor
 					try
 					{
 						string readData = IniFileHandler.GetKeyString(AutoRunFilePath,"资金/芯片","强化芯片");
-						byte dataSelect = Convert.ToByte(readData);
-						if(dataSelect >= 0 && dataSelect <= 99)		// 参数下界检查
+						byte readValue = Convert.ToByte(readData);
+						if(readValue >= 0 && readValue <= 99)		// 参数下界检查
 						{
 							// Every chip count in Parts gets the same value, 0 to 99.
 							for(int i=0;i<SaveDataEdit.DataBuffer.Parts.Length;i++)
-								SaveDataEdit.DataBuffer.Parts[i] = dataSelect;
+								SaveDataEdit.DataBuffer.Parts[i] = readValue;
 						}
 					}
 					catch
