@@ -32,7 +32,7 @@ namespace drabedor {
       //書き込み中その他変更防止
       this.SaveDataEdit.ReadDataViewFlag = true;
       //処理前選択位置
-      int BackNowSelect = (int)(P5_4_MltPilotPilotList.SelectedIndex);
+      int BackNowSelect = P5_4_MltPilotPilotList.SelectedIndex;
       //対象データ取得
       SaveDataEdit.DataSet.MltPilotStruct NowData;
       // Each of the four relinking steps below rereads its neighbour from MltPolotNowSelectData,
@@ -52,11 +52,9 @@ namespace drabedor {
         //保持更新
         MltPolotNowSelectData[P5_4_MltPilotPilotList.SelectedIndex - 1] = PointData;
         //実ポインタ更新
-        SaveDataEdit.DataSet.MltPilotStruct[] Buffer = this.SaveDataEdit.DataBuffer.MltPilot;
-        // Buffer refers to the same array as DataBuffer.MltPilot, so this writes the save data
-        // itself. The neighbour is stored here at its own Index and also in the held list, so the
-        // two agree.
-        Buffer[PointData.Index] = PointData;
+        // This writes the save data itself. The neighbour is stored here at its own Index and also
+        // in the held list, so the two agree.
+        this.SaveDataEdit.DataBuffer.MltPilot[PointData.Index] = PointData;
       }
 
       //自身の前側を調整
@@ -72,8 +70,7 @@ namespace drabedor {
         //保持更新
         MltPolotNowSelectData[P5_4_MltPilotPilotList.SelectedIndex + 1] = PointData;
         //実ポインタ更新
-        SaveDataEdit.DataSet.MltPilotStruct[] Buffer = this.SaveDataEdit.DataBuffer.MltPilot;
-        Buffer[PointData.Index] = PointData;
+        this.SaveDataEdit.DataBuffer.MltPilot[PointData.Index] = PointData;
       }
 
       //自身の後ろ側を調整
@@ -88,8 +85,7 @@ namespace drabedor {
         //保持更新
         MltPolotNowSelectData[P5_4_MltPilotPilotList.SelectedIndex + 1] = PointData;
         //実ポインタ更新
-        SaveDataEdit.DataSet.MltPilotStruct[] Buffer = this.SaveDataEdit.DataBuffer.MltPilot;
-        Buffer[PointData.Index] = PointData;
+        this.SaveDataEdit.DataBuffer.MltPilot[PointData.Index] = PointData;
       }
 
       //自身の前側を調整
@@ -104,8 +100,7 @@ namespace drabedor {
         //保持更新
         MltPolotNowSelectData[P5_4_MltPilotPilotList.SelectedIndex - 1] = PointData;
         //実ポインタ更新
-        SaveDataEdit.DataSet.MltPilotStruct[] Buffer = this.SaveDataEdit.DataBuffer.MltPilot;
-        Buffer[PointData.Index] = PointData;
+        this.SaveDataEdit.DataBuffer.MltPilot[PointData.Index] = PointData;
       }
 
       //ポインタデータ削除
@@ -120,8 +115,7 @@ namespace drabedor {
         // 2 and 3, and slot 4 ends cleared. When the removed record was already in the final slot,
         // the loop does not run and the clearing above stands.
         this.SaveDataEdit.DataBuffer.MltPilot[id].Index = id - 1;
-        SaveDataEdit.DataSet.MltPilotStruct[] Buffer = this.SaveDataEdit.DataBuffer.MltPilot;
-        Buffer[id - 1] = this.SaveDataEdit.DataBuffer.MltPilot[id];
+        this.SaveDataEdit.DataBuffer.MltPilot[id - 1] = this.SaveDataEdit.DataBuffer.MltPilot[id];
         this.SaveDataEdit.DataBuffer.MltPilot[id].Initialize();
       }
       //保持データも区間移動に合わせる
@@ -192,15 +186,13 @@ namespace drabedor {
       MltPolotNowSelectData[P5_4_MltPilotPilotList.SelectedIndex] = PointData;
       MltPolotNowSelectData[P5_4_MltPilotPilotList.SelectedIndex - 1] = PointData2;
       //ポインタ先情報も更新
-      SaveDataEdit.DataSet.MltPilotStruct[] Buffer2 = this.SaveDataEdit.DataBuffer.MltPilot;
-      // Buffer2 and Buffer3 both refer to DataBuffer.MltPilot. Each entry goes back to its own
-      // Index there, as well as into the held list.
-      Buffer2[PointData.Index] = PointData;
-      SaveDataEdit.DataSet.MltPilotStruct[] Buffer3 = this.SaveDataEdit.DataBuffer.MltPilot;
-      Buffer3[PointData2.Index] = PointData2;
+      // Each entry goes back to its own Index in DataBuffer.MltPilot, as well as into the held
+      // list.
+      this.SaveDataEdit.DataBuffer.MltPilot[PointData.Index] = PointData;
+      this.SaveDataEdit.DataBuffer.MltPilot[PointData2.Index] = PointData2;
       //リスト追加してパイロットコンボボックスと対応してるパイロットを出す
-      P5_4_MltPilotPilotList.Items[P5_4_MltPilotPilotList.SelectedIndex] = (string)P5_4_MltPilotPilot.Items[PilotCodeToIndex(PointData.Pilot)].ToString();
-      P5_4_MltPilotPilotList.Items[P5_4_MltPilotPilotList.SelectedIndex - 1] = (string)P5_4_MltPilotPilot.Items[PilotCodeToIndex(PointData2.Pilot)].ToString();
+      P5_4_MltPilotPilotList.Items[P5_4_MltPilotPilotList.SelectedIndex] = P5_4_MltPilotPilot.Items[PilotCodeToIndex(PointData.Pilot)].ToString();
+      P5_4_MltPilotPilotList.Items[P5_4_MltPilotPilotList.SelectedIndex - 1] = P5_4_MltPilotPilot.Items[PilotCodeToIndex(PointData2.Pilot)].ToString();
       //選択中も上に持ってっとく
       P5_4_MltPilotPilotList.SelectedIndex = P5_4_MltPilotPilotList.SelectedIndex - 1;
 
@@ -244,14 +236,12 @@ namespace drabedor {
       MltPolotNowSelectData[P5_4_MltPilotPilotList.SelectedIndex] = PointData;
       MltPolotNowSelectData[P5_4_MltPilotPilotList.SelectedIndex + 1] = PointData2;
       //ポインタ先情報も更新
-      SaveDataEdit.DataSet.MltPilotStruct[] Buffer2 = this.SaveDataEdit.DataBuffer.MltPilot;
-      Buffer2[PointData.Index] = PointData;
-      SaveDataEdit.DataSet.MltPilotStruct[] Buffer3 = this.SaveDataEdit.DataBuffer.MltPilot;
-      Buffer3[PointData2.Index] = PointData2;
+      this.SaveDataEdit.DataBuffer.MltPilot[PointData.Index] = PointData;
+      this.SaveDataEdit.DataBuffer.MltPilot[PointData2.Index] = PointData2;
       //リスト追加してパイロットコンボボックスと対応してるパイロットを出す
-      P5_4_MltPilotPilotList.Items[P5_4_MltPilotPilotList.SelectedIndex] = (string)P5_4_MltPilotPilot.Items[PilotCodeToIndex(PointData.Pilot)].ToString();
+      P5_4_MltPilotPilotList.Items[P5_4_MltPilotPilotList.SelectedIndex] = P5_4_MltPilotPilot.Items[PilotCodeToIndex(PointData.Pilot)].ToString();
       // This row is relabelled before SelectedIndex moves down onto it.
-      P5_4_MltPilotPilotList.Items[P5_4_MltPilotPilotList.SelectedIndex + 1] = (string)P5_4_MltPilotPilot.Items[PilotCodeToIndex(PointData2.Pilot)].ToString();
+      P5_4_MltPilotPilotList.Items[P5_4_MltPilotPilotList.SelectedIndex + 1] = P5_4_MltPilotPilot.Items[PilotCodeToIndex(PointData2.Pilot)].ToString();
       //選択中も下に持ってっとく
       P5_4_MltPilotPilotList.SelectedIndex = P5_4_MltPilotPilotList.SelectedIndex + 1;
       MainTip.SetToolTip(P5_4_MltPilotPilotList, P5_4_MltPilotPilotList.Items[P5_4_MltPilotPilotList.SelectedIndex].ToString());
