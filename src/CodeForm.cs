@@ -948,7 +948,6 @@ namespace drabedor
             P1_1_EnemyUnitList1.SelectedIndex = 0;
 
             //追加敌方机师可选对象项目设置
-            ObjectList = new ArrayList();
             // PilotDataIndex lists, in ascending order, the PilotMaster indices whose EnemyFlag is
             // not 255. A pilot's position in this list is the slot used for its cheat address.
             // Example: flags {255, 3, 255, 0} give {1, 3}.
@@ -1515,7 +1514,7 @@ namespace drabedor
                 if ((int)SaveUnitList3[i] == (int)AddUnitList[Index])
                 {
                     P4_1_EnemyUnitList2.Items.Add(P1_1_EnemyUnitList2.Items[P1_1_EnemyUnitList2.SelectedIndex].ToString());
-                    SaveUnitList2.Add((int)AddUnitList[Index]);
+                    SaveUnitList2.Add(AddUnitList[Index]);
                     P4_1_EnemyUnitList2.SelectedIndex = P4_1_EnemyUnitList2.Items.Count - 1;
                     break;
                 }
@@ -1633,7 +1632,7 @@ namespace drabedor
                 if ((int)SavePilotList3[i] == (int)AddPilotList[Index])
                 {
                     P4_1_EnemyPilotList2.Items.Add(P2_1_EnemyPilotList2.Items[P2_1_EnemyPilotList2.SelectedIndex].ToString());
-                    SavePilotList2.Add((int)AddPilotList[Index]);
+                    SavePilotList2.Add(AddPilotList[Index]);
                     P4_1_EnemyPilotList2.SelectedIndex = P4_1_EnemyPilotList2.Items.Count - 1;
                     break;
                 }
@@ -1733,7 +1732,7 @@ namespace drabedor
                 P3_CodeText.Text += "_C0 添加敌方机体 " + (m + 1).ToString() + "\r\n";
                 for (int i = m * 20; i < FlagCode.Count; i++)
                 {
-                    P3_CodeText.Text += (string)FlagCode[i] + "\r\n";
+                    P3_CodeText.Text += FlagCode[i] + "\r\n";
                     // Stops after the 20th line of the current group.
                     if (i >= m * 20 + 19)
                     {
@@ -1753,7 +1752,7 @@ namespace drabedor
                 P3_CodeText.Text += "_C0 添加敌方机师 " + (m + 1).ToString() + "\r\n";
                 for (int i = m * 20; i < FlagCode.Count; i++)
                 {
-                    P3_CodeText.Text += (string)FlagCode[i] + "\r\n";
+                    P3_CodeText.Text += FlagCode[i] + "\r\n";
                     if (i >= m * 20 + 19)
                     {
                         break;
@@ -1783,8 +1782,6 @@ namespace drabedor
                 return;
             }
             ArrayList DataCode = new ArrayList();
-
-            DataCode = new ArrayList();
 
             // Units and pilots are rewritten separately, and each block opens the file on its own.
             if (P4_1_EnemyUnitList1.Items.Count > 0 || P4_1_EnemyUnitList2.Items.Count > 0)
@@ -1828,8 +1825,8 @@ namespace drabedor
 
                 // Reader and writer share one stream opened for both reading and writing.
                 FileStream stream = new FileStream(TopLevelForm.SaveDataEdit.SaveDataFilePath_Stage, FileMode.Open, FileAccess.ReadWrite);
-                BinaryReader oReader = new BinaryReader(stream);
-                BinaryWriter oWriter = new BinaryWriter(stream);
+                BinaryReader readFile = new BinaryReader(stream);
+                BinaryWriter writerFile = new BinaryWriter(stream);
 
                 string[] DataTemp = new string[NewUnitData.Length];
                 for (int i = 0; i < NewUnitData.Length; i++)
@@ -1852,7 +1849,7 @@ namespace drabedor
                     {
                         // Unit slots start at 0x390 and are 80 bytes apart. Example: slot 2 starts
                         // at 0x390 + 160 = 0x430.
-                        DataTemp[i] = BinaryFileHandler.ReadBytesString(oReader, 0x00000390 + 80 * Index, 80, 1);
+                        DataTemp[i] = BinaryFileHandler.ReadBytesString(readFile, 0x00000390 + 80 * Index, 80, 1);
                         Index++;
                     }
                     if (UnitData[Index - 1].Code != NewUnitData[i].Code)
@@ -1865,25 +1862,25 @@ namespace drabedor
                 // existing record that a later entry still needs to read.
                 for (int i = 0; i < DataTemp.Length; i++)
                 {
-                    BinaryFileHandler.WriterBytesString(oWriter, 0x00000390 + 80 * i, DataTemp[i], 1);
+                    BinaryFileHandler.WriterBytesString(writerFile, 0x00000390 + 80 * i, DataTemp[i], 1);
                 }
                 // Slots from the new count up to 577 are filled with the blank record so entries
                 // from the old layout do not remain. If the new count reaches 577, this loop does
                 // nothing.
                 for (int i = DataTemp.Length; i < 577; i++)
                 {
-                    BinaryFileHandler.WriterBytesString(oWriter, 0x00000390 + 80 * i, BlankUnitData, 1);
+                    BinaryFileHandler.WriterBytesString(writerFile, 0x00000390 + 80 * i, BlankUnitData, 1);
                 }
 
-                oWriter.Close();
-                oReader.Close();
+                writerFile.Close();
+                readFile.Close();
                 stream.Close();
 
                 // Written additions join the saved list, and written removals leave it.
                 for (int i = 0; i < SaveUnitList1.Count; i++)
                 {
                     P4_1_EnemyUnitList3.Items.Add(UnitMaster[EnemyUnitIndex[(int)SaveUnitList1[i]]].Name);
-                    SaveUnitList3.Add((int)SaveUnitList1[i]);
+                    SaveUnitList3.Add(SaveUnitList1[i]);
                 }
                 for (int i = 0; i < SaveUnitList2.Count; i++)
                 {
@@ -1952,8 +1949,8 @@ namespace drabedor
                 }
 
                 FileStream stream = new FileStream(TopLevelForm.SaveDataEdit.SaveDataFilePath_Stage, FileMode.Open, FileAccess.ReadWrite);
-                BinaryReader oReader = new BinaryReader(stream);
-                BinaryWriter oWriter = new BinaryWriter(stream);
+                BinaryReader readFile = new BinaryReader(stream);
+                BinaryWriter writerFile = new BinaryWriter(stream);
 
                 string[] DataTemp = new string[NewPilotData.Length];
                 for (int i = 0; i < NewPilotData.Length; i++)
@@ -1970,7 +1967,7 @@ namespace drabedor
                         // Pilot slots are 152 bytes apart starting at 0xB7F4, and only the first
                         // 148 bytes of each are read. Example: slot 1 starts at 0xB7F4 + 152 =
                         // 0xB88C.
-                        DataTemp[i] = BinaryFileHandler.ReadBytesString(oReader, 0x0000B7F4 + 152 * Index, 148, 1);
+                        DataTemp[i] = BinaryFileHandler.ReadBytesString(readFile, 0x0000B7F4 + 152 * Index, 148, 1);
                         Index++;
                     }
                     if (PilotData[Index - 1].Code != NewPilotData[i].Code)
@@ -1981,23 +1978,23 @@ namespace drabedor
 
                 for (int i = 0; i < DataTemp.Length; i++)
                 {
-                    BinaryFileHandler.WriterBytesString(oWriter, 0x0000B7F4 + 152 * i, DataTemp[i], 1);
+                    BinaryFileHandler.WriterBytesString(writerFile, 0x0000B7F4 + 152 * i, DataTemp[i], 1);
                 }
                 // Slots from the new count up to 712 get the blank pilot record.
                 for (int i = DataTemp.Length; i < 712; i++)
                 {
-                    BinaryFileHandler.WriterBytesString(oWriter, 0x0000B7F4 + 152 * i, BlankPilotData, 1);
+                    BinaryFileHandler.WriterBytesString(writerFile, 0x0000B7F4 + 152 * i, BlankPilotData, 1);
 
                 }
 
-                oWriter.Close();
-                oReader.Close();
+                writerFile.Close();
+                readFile.Close();
                 stream.Close();
 
                 for (int i = 0; i < SavePilotList1.Count; i++)
                 {
                     P4_1_EnemyPilotList3.Items.Add(PilotMaster[EnemyPilotIndex[(int)SavePilotList1[i]]].Name);
-                    SavePilotList3.Add((int)SavePilotList1[i]);
+                    SavePilotList3.Add(SavePilotList1[i]);
                 }
                 for (int i = 0; i < SavePilotList2.Count; i++)
                 {
@@ -2038,11 +2035,11 @@ namespace drabedor
 
             for (int i = 0; i < SaveUnitList3.Count; i++)
             {
-                IniFileHandler.SetKeyString(TopLevelForm.SaveDataEdit.IniFilePath, "已追加的敌方机体", i.ToString(), ((int)SaveUnitList3[i]).ToString());
+                IniFileHandler.SetKeyString(TopLevelForm.SaveDataEdit.IniFilePath, "已追加的敌方机体", i.ToString(), SaveUnitList3[i].ToString());
             }
             for (int i = 0; i < SavePilotList3.Count; i++)
             {
-                IniFileHandler.SetKeyString(TopLevelForm.SaveDataEdit.IniFilePath, "已追加的敌方机师", i.ToString(), ((int)SavePilotList3[i]).ToString());
+                IniFileHandler.SetKeyString(TopLevelForm.SaveDataEdit.IniFilePath, "已追加的敌方机师", i.ToString(), SavePilotList3[i].ToString());
             }
 
             // Reloads the settings and refreshes the other forms so they show the lists just

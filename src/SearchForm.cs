@@ -764,8 +764,7 @@ namespace drabedor
 						TopLevelForm.P1_UnitList.SelectedIndex = P1_SearchList1.SelectedIndex;
 					break;
 				case 2:
-					int tmpInt = TopLevelForm.P5_Tab.SelectedIndex;
-					switch(tmpInt)
+					switch(TopLevelForm.P5_Tab.SelectedIndex)
 					{
 						case 0:
 							TopLevelForm.P5_1_Sonzai1Unit.SelectedIndex = P1_SearchList1.SelectedIndex;
