@@ -72,11 +72,10 @@ namespace drabedor
 	{
 
 		//機体名のリストを取得
-		System.Collections.ArrayList unitlistindex = new System.Collections.ArrayList();
+		System.Collections.ArrayList masterIndexList = new System.Collections.ArrayList();
 
 		// 出撃可能な機体のみ
 
-		unitlistindex = new System.Collections.ArrayList();
 		// Collect every unit whose flag is outside {8, 9, 12, 24, 44}. This is the exact
 		// complement of the set tested further down, so a unit lands in either EnemyUnitIndex or
 		// UnitData unless CodeAdd puts it in both.
@@ -89,17 +88,17 @@ namespace drabedor
 				& SaveDataEdit.DataBuffer.UnitMaster[Cnt].EnemyFlag != 44)
 			{
 				//敵ではなければ
-				unitlistindex.Add(Cnt);
+				masterIndexList.Add(Cnt);
 			}
 		}
 
 		//一覧をセット
-		SaveDataEdit.DataBuffer.EnemyUnitIndex = new int[unitlistindex.Count];
+		SaveDataEdit.DataBuffer.EnemyUnitIndex = new int[masterIndexList.Count];
 		// EnemyUnitIndex[i] is the UnitMaster index of the i-th collected unit. With flags [8, 0,
 		// 9, 3], it becomes {1, 3}.
 		for (int Cnt = 0; Cnt < SaveDataEdit.DataBuffer.EnemyUnitIndex.Length; Cnt++)
 		{
-			SaveDataEdit.DataBuffer.EnemyUnitIndex[Cnt] = (int)unitlistindex[Cnt];
+			SaveDataEdit.DataBuffer.EnemyUnitIndex[Cnt] = (int)masterIndexList[Cnt];
 		}
 
 		//カスタム敵追加分はCodeAddに1をセット
@@ -125,7 +124,7 @@ namespace drabedor
 
 		//使用可能な機体のみ
 
-		unitlistindex = new System.Collections.ArrayList();
+		masterIndexList = new System.Collections.ArrayList();
 		// Every list is cleared before filling, so repeated calls do not duplicate items.
 		P1_UnitMstList.Items.Clear();
 		P1_UnitList.Items.Clear();
@@ -155,7 +154,7 @@ namespace drabedor
 				P5_3_Sonzai3Unit.Items.Add(SaveDataEdit.DataBuffer.UnitMaster[Cnt].Name);
 				P5_4_MltPilotUnit.Items.Add(SaveDataEdit.DataBuffer.UnitMaster[Cnt].Name);
 				//一覧に追加
-				unitlistindex.Add(Cnt);
+				masterIndexList.Add(Cnt);
 			}
 		}
 
@@ -167,13 +166,13 @@ namespace drabedor
 		P5_4_MltPilotUnit.Items.Add("木有");
 
 		//一覧をセット
-		SaveDataEdit.DataBuffer.UnitData = new SaveDataEdit.DataSet.UnitDataStruct[unitlistindex.Count];
+		SaveDataEdit.DataBuffer.UnitData = new SaveDataEdit.DataSet.UnitDataStruct[masterIndexList.Count];
 		// UnitData position i holds the UnitMaster index of list item i in every unit combo box.
 		// If units 3 and 7 pass, item 0 maps to 3 and item 1 maps to 7. The array is reallocated,
 		// so all other fields start at their defaults.
 		for (int Cnt = 0; Cnt < SaveDataEdit.DataBuffer.UnitData.Length; Cnt++)
 		{
-			SaveDataEdit.DataBuffer.UnitData[Cnt].Code = (int)unitlistindex[Cnt];
+			SaveDataEdit.DataBuffer.UnitData[Cnt].Code = (int)masterIndexList[Cnt];
 		}
 
 		// パーツ一覧
@@ -261,7 +260,7 @@ namespace drabedor
 
 		// 出撃可能なパイロットのみ
 
-		unitlistindex = new System.Collections.ArrayList();
+		masterIndexList = new System.Collections.ArrayList();
 		for (int Cnt = 0; Cnt < SaveDataEdit.DataBuffer.PilotMaster.Length; Cnt++)
 		{
 			// Collect pilots whose flag is outside {4, 12, 13, 255}. The list test below matches
@@ -273,15 +272,15 @@ namespace drabedor
 				& SaveDataEdit.DataBuffer.PilotMaster[Cnt].EnemyFlag != 255)
 			{
 				//敵ではなければ
-				unitlistindex.Add(Cnt);
+				masterIndexList.Add(Cnt);
 			}
 		}
 
 		//一覧をセット
-		SaveDataEdit.DataBuffer.EnemyPilotIndex = new int[unitlistindex.Count];
+		SaveDataEdit.DataBuffer.EnemyPilotIndex = new int[masterIndexList.Count];
 		for (int Cnt = 0; Cnt < SaveDataEdit.DataBuffer.EnemyPilotIndex.Length; Cnt++)
 		{
-			SaveDataEdit.DataBuffer.EnemyPilotIndex[Cnt] = (int)unitlistindex[Cnt];
+			SaveDataEdit.DataBuffer.EnemyPilotIndex[Cnt] = (int)masterIndexList[Cnt];
 		}
 
 		//カスタム敵追加分はCodeAddに1をセット
@@ -306,7 +305,7 @@ namespace drabedor
 
 		//使用可能なパイロットのみ
 
-		unitlistindex = new System.Collections.ArrayList();
+		masterIndexList = new System.Collections.ArrayList();
 		P2_PilotMstList.Items.Clear();
 		P2_PilotList.Items.Clear();
 
@@ -331,7 +330,7 @@ namespace drabedor
 				P5_3_Sonzai3Pilot.Items.Add(SaveDataEdit.DataBuffer.PilotMaster[Cnt].Name);
 				P5_4_MltPilotPilot.Items.Add(SaveDataEdit.DataBuffer.PilotMaster[Cnt].Name);
 				//一覧に追加
-				unitlistindex.Add(Cnt);
+				masterIndexList.Add(Cnt);
 			}
 		}
 
@@ -342,12 +341,12 @@ namespace drabedor
 		P5_3_Sonzai3Pilot.Items.Add("木有");
 
 		//一覧をセット
-		SaveDataEdit.DataBuffer.PilotData = new SaveDataEdit.DataSet.PilotDataStruct[unitlistindex.Count];
+		SaveDataEdit.DataBuffer.PilotData = new SaveDataEdit.DataSet.PilotDataStruct[masterIndexList.Count];
 		// PilotData position i holds the PilotMaster index of list item i in every pilot combo
 		// box. The array is reallocated, so all other fields start at their defaults.
 		for (int Cnt = 0; Cnt < SaveDataEdit.DataBuffer.PilotData.Length; Cnt++)
 		{
-			SaveDataEdit.DataBuffer.PilotData[Cnt].Code = (int)unitlistindex[Cnt];
+			SaveDataEdit.DataBuffer.PilotData[Cnt].Code = (int)masterIndexList[Cnt];
 		}
 
 		// 機能一覧
