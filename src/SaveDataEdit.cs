@@ -1162,7 +1162,7 @@ namespace drabedor
                     {
                         SCommand[i] = 0;
                         SCommandSP[i] = 0;
-                        SCommandSP[i] = 0;
+                        SCommandLv[i] = 0;
                     }
                 }
             }
@@ -1313,7 +1313,7 @@ namespace drabedor
                     {
                         SCommand[i] = 0;
                         SCommandSP[i] = 0;
-                        SCommandSP[i] = 0;
+                        SCommandLv[i] = 0;
                     }
 
                     //机师能力技能,为了区分“是初始技能”还是“习得技能”故添加了中间文件
