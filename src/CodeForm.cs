@@ -46,7 +46,7 @@ namespace drabedor
         public System.Windows.Forms.Panel P4_1;
         public System.Windows.Forms.ListBox P4_1_EnemyUnitList2;
         public System.Windows.Forms.ListBox P4_1_EnemyUnitList1;
-        public System.Windows.Forms.ToolStrip SearchToolStrip;
+        public System.Windows.Forms.ToolStrip CodeToolStrip;
         private System.Windows.Forms.ToolStripButton UnitAddButton;
         private System.Windows.Forms.ToolStripSeparator UnitAddSeparator;
         private System.Windows.Forms.ToolStripButton UnitDelButton;
@@ -166,7 +166,7 @@ namespace drabedor
             this.P4_1_EnemyUnitList1Label = new System.Windows.Forms.Label();
             this.P4_1_EnemyUnitList2 = new System.Windows.Forms.ListBox();
             this.P4_1_EnemyUnitList1 = new System.Windows.Forms.ListBox();
-            this.SearchToolStrip = new System.Windows.Forms.ToolStrip();
+            this.CodeToolStrip = new System.Windows.Forms.ToolStrip();
             this.UnitAddButton = new System.Windows.Forms.ToolStripButton();
             this.UnitAddSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.UnitDelButton = new System.Windows.Forms.ToolStripButton();
@@ -192,7 +192,7 @@ namespace drabedor
             this.CodeTabPage4.SuspendLayout();
             this.P4_Tab.SuspendLayout();
             this.P4_1.SuspendLayout();
-            this.SearchToolStrip.SuspendLayout();
+            this.CodeToolStrip.SuspendLayout();
             this.SuspendLayout();
             // 
             // CodeTab
@@ -694,10 +694,10 @@ namespace drabedor
             this.P4_1_EnemyUnitList1.Size = new System.Drawing.Size(154, 16);
             this.P4_1_EnemyUnitList1.TabIndex = 0;
             // 
-            // SearchToolStrip
+            // CodeToolStrip
             // 
-            this.SearchToolStrip.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.SearchToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.CodeToolStrip.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.CodeToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.UnitAddButton,
             this.UnitAddSeparator,
             this.UnitDelButton,
@@ -710,11 +710,11 @@ namespace drabedor
             this.CodeSeparator,
             this.SaveButton,
             this.SaveSeparator});
-            this.SearchToolStrip.Location = new System.Drawing.Point(0, 0);
-            this.SearchToolStrip.Name = "SearchToolStrip";
-            this.SearchToolStrip.Size = new System.Drawing.Size(712, 25);
-            this.SearchToolStrip.TabIndex = 1;
-            this.SearchToolStrip.Text = "toolStrip1";
+            this.CodeToolStrip.Location = new System.Drawing.Point(0, 0);
+            this.CodeToolStrip.Name = "CodeToolStrip";
+            this.CodeToolStrip.Size = new System.Drawing.Size(712, 25);
+            this.CodeToolStrip.TabIndex = 1;
+            this.CodeToolStrip.Text = "toolStrip1";
             // 
             // UnitAddButton
             // 
@@ -820,7 +820,7 @@ namespace drabedor
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(712, 556);
             this.Controls.Add(this.CodeTab);
-            this.Controls.Add(this.SearchToolStrip);
+            this.Controls.Add(this.CodeToolStrip);
             this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -852,8 +852,8 @@ namespace drabedor
             this.P4_Tab.ResumeLayout(false);
             this.P4_1.ResumeLayout(false);
             this.P4_1.PerformLayout();
-            this.SearchToolStrip.ResumeLayout(false);
-            this.SearchToolStrip.PerformLayout();
+            this.CodeToolStrip.ResumeLayout(false);
+            this.CodeToolStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
             resources.ApplyResources(this, "$this");
@@ -1045,8 +1045,8 @@ namespace drabedor
             Top = TopLevelForm.Top + TopLevelForm.Height;
 
             CodeTab.Left = 0;
-            CodeTab.Top = SearchToolStrip.Height;
-            CodeTab.Height = ClientSize.Height - SearchToolStrip.Height;
+            CodeTab.Top = CodeToolStrip.Height;
+            CodeTab.Height = ClientSize.Height - CodeToolStrip.Height;
             CodeTab.Width = ClientSize.Width;
 
             //页面1排序按钮位置设置

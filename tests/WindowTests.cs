@@ -77,16 +77,16 @@ namespace drabedor.Tests
             Assert.Equal(1, code.P4_Tab.TabCount);
 
             code.P1_1_EnemyUnitList1.SelectedIndex = 0;
-            Click(code.SearchToolStrip, "UnitAddButton");
+            Click(code.CodeToolStrip, "UnitAddButton");
             code.P1_1_EnemyUnitList1.SelectedIndex = 2;
-            Click(code.SearchToolStrip, "UnitAddButton");
-            Click(code.SearchToolStrip, "UnitAddButton");
+            Click(code.CodeToolStrip, "UnitAddButton");
+            Click(code.CodeToolStrip, "UnitAddButton");
             Assert.Equal(2, code.P1_1_EnemyUnitList2.Items.Count);
             code.CodeTab.SelectedIndex = 1;
             code.P2_1_EnemyPilotList1.SelectedIndex = 1;
-            Click(code.SearchToolStrip, "PilotAddButton");
+            Click(code.CodeToolStrip, "PilotAddButton");
             code.CodeTab.SelectedIndex = 2;
-            Click(code.SearchToolStrip, "CodeButton");
+            Click(code.CodeToolStrip, "CodeButton");
 
             string text = code.P3_CodeText.Text;
             Assert.Contains("_C0 添加敌方机体 1\r\n_L 0x" + (0x408D18 + 72 * data.EnemyUnitIndex[0]).ToString("X8") + " 0x00000008\r\n_L 0x"
@@ -111,13 +111,13 @@ namespace drabedor.Tests
             form.CheatCodeButton.PerformClick();
             CodeForm code = form.CodeForm;
             code.P1_1_EnemyUnitList1.SelectedIndex = 0;
-            Click(code.SearchToolStrip, "UnitAddButton");
+            Click(code.CodeToolStrip, "UnitAddButton");
             code.CodeTab.SelectedIndex = 1;
             code.P2_1_EnemyPilotList1.SelectedIndex = 0;
-            Click(code.SearchToolStrip, "PilotAddButton");
+            Click(code.CodeToolStrip, "PilotAddButton");
             code.CodeTab.SelectedIndex = 3;
             Assert.Single(code.P4_1_EnemyUnitList1.Items);
-            Click(code.SearchToolStrip, "SaveButton");
+            Click(code.CodeToolStrip, "SaveButton");
 
             byte[] saved = File.ReadAllBytes(stagePath);
             Assert.Equal(0, saved[UnitSlot + 80 * after + 0x1C]);
@@ -155,15 +155,15 @@ namespace drabedor.Tests
                 second.CheatCodeButton.Enabled = true;
                 second.CheatCodeButton.PerformClick();
                 CodeForm code = second.CodeForm;
-                Click(code.SearchToolStrip, "UnitDelButton");
+                Click(code.CodeToolStrip, "UnitDelButton");
                 code.P1_1_EnemyUnitList1.SelectedIndex = 1;
-                Click(code.SearchToolStrip, "UnitAddButton");
+                Click(code.CodeToolStrip, "UnitAddButton");
                 code.CodeTab.SelectedIndex = 1;
-                Click(code.SearchToolStrip, "PilotDelButton");
+                Click(code.CodeToolStrip, "PilotDelButton");
                 code.P2_1_EnemyPilotList1.SelectedIndex = 1;
-                Click(code.SearchToolStrip, "PilotAddButton");
+                Click(code.CodeToolStrip, "PilotAddButton");
                 code.CodeTab.SelectedIndex = 3;
-                Click(code.SearchToolStrip, "SaveButton");
+                Click(code.CodeToolStrip, "SaveButton");
                 code.Close();
 
                 byte[] saved = File.ReadAllBytes(stagePath);
