@@ -376,47 +376,47 @@ namespace drabedor
             }
             // The lower list always takes the next 250 records after the upper ones, whatever
             // their content. For example, a count of 30 reads records 30 to 279.
-            for (int k = 0; k < DataBuffer.SonzaiUnit2.Length; k++)
+            for (int i = 0; i < DataBuffer.SonzaiUnit2.Length; i++)
             {
-                DataBuffer.SonzaiUnit2[k] = ReadIntData(readFile, AddressSeting.SonzaiUnit + SonzaiDataSize * sonzaiIndex, 2);
-                DataBuffer.SonzaiPilot2[k] = ReadIntData(readFile, AddressSeting.SonzaiPilot + SonzaiDataSize * sonzaiIndex, 2);
+                DataBuffer.SonzaiUnit2[i] = ReadIntData(readFile, AddressSeting.SonzaiUnit + SonzaiDataSize * sonzaiIndex, 2);
+                DataBuffer.SonzaiPilot2[i] = ReadIntData(readFile, AddressSeting.SonzaiPilot + SonzaiDataSize * sonzaiIndex, 2);
                 sonzaiIndex++;
             }
-            for (int l = 0; l < DataBuffer.SonzaiUnit3.Length; l++)
+            for (int i = 0; i < DataBuffer.SonzaiUnit3.Length; i++)
             {
-                DataBuffer.SonzaiUnit3[l] = ReadIntData(readFile, AddressSeting.SonzaiUnit3 + SonzaiDataSize3 * l, 2);
-                DataBuffer.SonzaiPilot3[l] = ReadIntData(readFile, AddressSeting.SonzaiPilot3 + SonzaiDataSize3 * l, 2);
+                DataBuffer.SonzaiUnit3[i] = ReadIntData(readFile, AddressSeting.SonzaiUnit3 + SonzaiDataSize3 * i, 2);
+                DataBuffer.SonzaiPilot3[i] = ReadIntData(readFile, AddressSeting.SonzaiPilot3 + SonzaiDataSize3 * i, 2);
             }
 
             //备用机师
-            for (int m = 0; m < DataBuffer.MltPilot.Length; m++)
+            for (int i = 0; i < DataBuffer.MltPilot.Length; i++)
             {
-                DataBuffer.MltPilot[m].Initialize();
-                DataBuffer.MltPilot[m].Index = m;
-                DataBuffer.MltPilot[m].Pilot = ReadIntData(readFile, AddressSeting.MltPilotAddress.Pilot + MltPilotDataSize * m, 2);
-                DataBuffer.MltPilot[m].Unit = ReadIntData(readFile, AddressSeting.MltPilotAddress.Unit + MltPilotDataSize * m, 2);
-                DataBuffer.MltPilot[m].ID = ReadIntData(readFile, AddressSeting.MltPilotAddress.ID + MltPilotDataSize * m, 2);
-                DataBuffer.MltPilot[m].BackID = ReadIntData(readFile, AddressSeting.MltPilotAddress.BackID + MltPilotDataSize * m, 2);
-                DataBuffer.MltPilot[m].NextID = ReadIntData(readFile, AddressSeting.MltPilotAddress.NextID + MltPilotDataSize * m, 2);
+                DataBuffer.MltPilot[i].Initialize();
+                DataBuffer.MltPilot[i].Index = i;
+                DataBuffer.MltPilot[i].Pilot = ReadIntData(readFile, AddressSeting.MltPilotAddress.Pilot + MltPilotDataSize * i, 2);
+                DataBuffer.MltPilot[i].Unit = ReadIntData(readFile, AddressSeting.MltPilotAddress.Unit + MltPilotDataSize * i, 2);
+                DataBuffer.MltPilot[i].ID = ReadIntData(readFile, AddressSeting.MltPilotAddress.ID + MltPilotDataSize * i, 2);
+                DataBuffer.MltPilot[i].BackID = ReadIntData(readFile, AddressSeting.MltPilotAddress.BackID + MltPilotDataSize * i, 2);
+                DataBuffer.MltPilot[i].NextID = ReadIntData(readFile, AddressSeting.MltPilotAddress.NextID + MltPilotDataSize * i, 2);
             }
 
             //资金
             DataBuffer.Shikin = ReadIntData(readFile, AddressSeting.Shikin, 4);
 
             //零件
-            for (long n = 0; n < DataBuffer.Parts.Length; n++)
+            for (long i = 0; i < DataBuffer.Parts.Length; i++)
             {
                 // Parts sit 4 bytes apart and only the first byte is used. 255 marks an absent
                 // part and is shown as 0, while Parts_Init keeps the raw byte so the save can tell
                 // absent from zero.
-                DataBuffer.Parts_Init[n] = ReadByteData(readFile, AddressSeting.Parts + 4 * n);
-                if (DataBuffer.Parts_Init[n] != 255)
+                DataBuffer.Parts_Init[i] = ReadByteData(readFile, AddressSeting.Parts + 4 * i);
+                if (DataBuffer.Parts_Init[i] != 255)
                 {
-                    DataBuffer.Parts[n] = DataBuffer.Parts_Init[n];
+                    DataBuffer.Parts[i] = DataBuffer.Parts_Init[i];
                 }
                 else
                 {
-                    DataBuffer.Parts[n] = 0;
+                    DataBuffer.Parts[i] = 0;
                 }
             }
 
@@ -508,23 +508,23 @@ namespace drabedor
             ArrayList addedUnits = new ArrayList();
             // Each unit appears once, in order of first use; with 127 records there are at most
             // 127 rows.
-            for (int k = 0; k < DataBuffer.MltPilot.Length; k++)
+            for (int i = 0; i < DataBuffer.MltPilot.Length; i++)
             {
-                if (DataBuffer.MltPilot[k].Unit != 65535)
+                if (DataBuffer.MltPilot[i].Unit != 65535)
                 {
                     bool found = false;
-                    for (int l = 0; l < addedUnits.Count; l++)
+                    for (int j = 0; j < addedUnits.Count; j++)
                     {
-                        if (DataBuffer.MltPilot[k].Unit == (int)addedUnits[l])
+                        if (DataBuffer.MltPilot[i].Unit == (int)addedUnits[j])
                         {
                             found = true;
                         }
                     }
                     if (found == false)
                     {
-                        this.MainForm.P5_4_MltPilotUnitList.Items.Add(DataBuffer.UnitMaster[DataBuffer.MltPilot[k].Unit].Name);
-                        DataBuffer.MltPilotUnitCode[this.MainForm.P5_4_MltPilotUnitList.Items.Count - 1] = DataBuffer.MltPilot[k].Unit;
-                        addedUnits.Add(DataBuffer.MltPilot[k].Unit);
+                        this.MainForm.P5_4_MltPilotUnitList.Items.Add(DataBuffer.UnitMaster[DataBuffer.MltPilot[i].Unit].Name);
+                        DataBuffer.MltPilotUnitCode[this.MainForm.P5_4_MltPilotUnitList.Items.Count - 1] = DataBuffer.MltPilot[i].Unit;
+                        addedUnits.Add(DataBuffer.MltPilot[i].Unit);
                     }
                 }
             }
@@ -634,91 +634,91 @@ namespace drabedor
             BinaryWriter writerFile = new BinaryWriter(fileStream);
 
             //机体资料
-            for (long j = 0; j < DataBuffer.UnitData.Length; j++)
+            for (long i = 0; i < DataBuffer.UnitData.Length; i++)
             {
-                long offset = UnitDataSize * j;
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.BGM + offset, DataBuffer.UnitData[j].BGM.ToString("X2"));
+                long offset = UnitDataSize * i;
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.BGM + offset, DataBuffer.UnitData[i].BGM.ToString("X2"));
                 // Bit writes are also given the reader because each one changes only part of a
                 // byte that holds another field.
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Buki + offset, 1, 4, DataBuffer.UnitData[j].Buki.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.Parts1 + offset, DataBuffer.UnitData[j].Parts1.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.Parts2 + offset, DataBuffer.UnitData[j].Parts2.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.Parts3 + offset, DataBuffer.UnitData[j].Parts3.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.Parts4 + offset, DataBuffer.UnitData[j].Parts4.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.HP + offset, 1, 4, DataBuffer.UnitData[j].HP.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.EN + offset, 5, 4, DataBuffer.UnitData[j].EN.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Syoujyun + offset, 1, 4, DataBuffer.UnitData[j].Syoujyun.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Undou + offset, 5, 4, DataBuffer.UnitData[j].Undou.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Soukou + offset, 1, 4, DataBuffer.UnitData[j].Soukou.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Bonus + offset, 5, 4, DataBuffer.UnitData[j].Bonus.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Buki + offset, 1, 4, DataBuffer.UnitData[i].Buki.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.Parts1 + offset, DataBuffer.UnitData[i].Parts1.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.Parts2 + offset, DataBuffer.UnitData[i].Parts2.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.Parts3 + offset, DataBuffer.UnitData[i].Parts3.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.UnitAddress.Parts4 + offset, DataBuffer.UnitData[i].Parts4.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.HP + offset, 1, 4, DataBuffer.UnitData[i].HP.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.EN + offset, 5, 4, DataBuffer.UnitData[i].EN.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Syoujyun + offset, 1, 4, DataBuffer.UnitData[i].Syoujyun.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Undou + offset, 5, 4, DataBuffer.UnitData[i].Undou.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Soukou + offset, 1, 4, DataBuffer.UnitData[i].Soukou.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.UnitAddress.Bonus + offset, 5, 4, DataBuffer.UnitData[i].Bonus.ToString("X2"));
             }
 
             //机师资料
-            for (long k = 0; k < DataBuffer.PilotData.Length; k++)
+            for (long i = 0; i < DataBuffer.PilotData.Length; i++)
             {
-                long offset = PilotDataSize * k;
+                long offset = PilotDataSize * i;
                 // X4 gives exactly 2 bytes only for 0 to 65535; a larger value formats to more
                 // digits.
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.PP + offset, DataBuffer.PilotData[k].PP.ToString("X4"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Tekioh1 + offset, DataBuffer.PilotData[k].Tekioh1.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Tekioh2 + offset, DataBuffer.PilotData[k].Tekioh2.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Tekioh3 + offset, DataBuffer.PilotData[k].Tekioh3.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Tekioh4 + offset, DataBuffer.PilotData[k].Tekioh4.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Kakutou + offset, DataBuffer.PilotData[k].Kakutou.ToString("X4"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Syageki + offset, DataBuffer.PilotData[k].Syageki.ToString("X4"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Kaihi + offset, DataBuffer.PilotData[k].Kaihi.ToString("X4"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Meicyu + offset, DataBuffer.PilotData[k].Meicyu.ToString("X4"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Bougyo + offset, DataBuffer.PilotData[k].Bougyo.ToString("X4"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Giryo + offset, DataBuffer.PilotData[k].Giryo.ToString("X4"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.EXP + offset, DataBuffer.PilotData[k].EXP.ToString("X4"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Kill + offset, DataBuffer.PilotData[k].Kill.ToString("X4"));
-                for (int l = 0; l < DataBuffer.PilotData[k].SCommand.Length; l++)
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.PP + offset, DataBuffer.PilotData[i].PP.ToString("X4"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Tekioh1 + offset, DataBuffer.PilotData[i].Tekioh1.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Tekioh2 + offset, DataBuffer.PilotData[i].Tekioh2.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Tekioh3 + offset, DataBuffer.PilotData[i].Tekioh3.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Tekioh4 + offset, DataBuffer.PilotData[i].Tekioh4.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Kakutou + offset, DataBuffer.PilotData[i].Kakutou.ToString("X4"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Syageki + offset, DataBuffer.PilotData[i].Syageki.ToString("X4"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Kaihi + offset, DataBuffer.PilotData[i].Kaihi.ToString("X4"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Meicyu + offset, DataBuffer.PilotData[i].Meicyu.ToString("X4"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Bougyo + offset, DataBuffer.PilotData[i].Bougyo.ToString("X4"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Giryo + offset, DataBuffer.PilotData[i].Giryo.ToString("X4"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.EXP + offset, DataBuffer.PilotData[i].EXP.ToString("X4"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Kill + offset, DataBuffer.PilotData[i].Kill.ToString("X4"));
+                for (int j = 0; j < DataBuffer.PilotData[i].SCommand.Length; j++)
                 {
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.SCommand + offset + 3 * l, DataBuffer.PilotData[k].SCommand[l].ToString("X2"));
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.SCommandLv + offset + 3 * l, DataBuffer.PilotData[k].SCommandLv[l].ToString("X2"));
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.SCommandSP + offset + 3 * l, DataBuffer.PilotData[k].SCommandSP[l].ToString("X2"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.SCommand + offset + 3 * j, DataBuffer.PilotData[i].SCommand[j].ToString("X2"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.SCommandLv + offset + 3 * j, DataBuffer.PilotData[i].SCommandLv[j].ToString("X2"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.SCommandSP + offset + 3 * j, DataBuffer.PilotData[i].SCommandSP[j].ToString("X2"));
                 }
 
                 // AdjustGinou changes the buffer itself, so DataBuffer already matches what is
                 // written below.
-                AdjustGinou(ref DataBuffer.PilotData[k].Ginou1, DataBuffer.PilotData[k].Ginou1Lv, DataBuffer.PilotData[k].GinouS1, ref DataBuffer.PilotData[k].Ginou1Flag);
-                AdjustGinou(ref DataBuffer.PilotData[k].Ginou2, DataBuffer.PilotData[k].Ginou2Lv, DataBuffer.PilotData[k].GinouS2, ref DataBuffer.PilotData[k].Ginou2Flag);
-                AdjustGinou(ref DataBuffer.PilotData[k].Ginou3, DataBuffer.PilotData[k].Ginou3Lv, DataBuffer.PilotData[k].GinouS3, ref DataBuffer.PilotData[k].Ginou3Flag);
-                AdjustGinou(ref DataBuffer.PilotData[k].Ginou4, DataBuffer.PilotData[k].Ginou4Lv, DataBuffer.PilotData[k].GinouS4, ref DataBuffer.PilotData[k].Ginou4Flag);
-                AdjustGinou(ref DataBuffer.PilotData[k].Ginou5, DataBuffer.PilotData[k].Ginou5Lv, DataBuffer.PilotData[k].GinouS5, ref DataBuffer.PilotData[k].Ginou5Flag);
-                AdjustGinou(ref DataBuffer.PilotData[k].Ginou6, DataBuffer.PilotData[k].Ginou6Lv, DataBuffer.PilotData[k].GinouS6, ref DataBuffer.PilotData[k].Ginou6Flag);
+                AdjustGinou(ref DataBuffer.PilotData[i].Ginou1, DataBuffer.PilotData[i].Ginou1Lv, DataBuffer.PilotData[i].GinouS1, ref DataBuffer.PilotData[i].Ginou1Flag);
+                AdjustGinou(ref DataBuffer.PilotData[i].Ginou2, DataBuffer.PilotData[i].Ginou2Lv, DataBuffer.PilotData[i].GinouS2, ref DataBuffer.PilotData[i].Ginou2Flag);
+                AdjustGinou(ref DataBuffer.PilotData[i].Ginou3, DataBuffer.PilotData[i].Ginou3Lv, DataBuffer.PilotData[i].GinouS3, ref DataBuffer.PilotData[i].Ginou3Flag);
+                AdjustGinou(ref DataBuffer.PilotData[i].Ginou4, DataBuffer.PilotData[i].Ginou4Lv, DataBuffer.PilotData[i].GinouS4, ref DataBuffer.PilotData[i].Ginou4Flag);
+                AdjustGinou(ref DataBuffer.PilotData[i].Ginou5, DataBuffer.PilotData[i].Ginou5Lv, DataBuffer.PilotData[i].GinouS5, ref DataBuffer.PilotData[i].Ginou5Flag);
+                AdjustGinou(ref DataBuffer.PilotData[i].Ginou6, DataBuffer.PilotData[i].Ginou6Lv, DataBuffer.PilotData[i].GinouS6, ref DataBuffer.PilotData[i].Ginou6Flag);
 
                 // The display skill goes into the L slot at the Ginou addresses. A 0 there makes
                 // the slot fall back to GinouS on the next load. The code and the flag are two bit
                 // writes into one byte.
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou1 + offset, 1, 6, DataBuffer.PilotData[k].Ginou1.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou1 + offset, 7, 1, DataBuffer.PilotData[k].Ginou1Flag.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou1Lv + offset, DataBuffer.PilotData[k].Ginou1Lv.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou2 + offset, 1, 6, DataBuffer.PilotData[k].Ginou2.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou2 + offset, 7, 1, DataBuffer.PilotData[k].Ginou2Flag.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou2Lv + offset, DataBuffer.PilotData[k].Ginou2Lv.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou3 + offset, 1, 6, DataBuffer.PilotData[k].Ginou3.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou3 + offset, 7, 1, DataBuffer.PilotData[k].Ginou3Flag.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou3Lv + offset, DataBuffer.PilotData[k].Ginou3Lv.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou4 + offset, 1, 6, DataBuffer.PilotData[k].Ginou4.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou4 + offset, 7, 1, DataBuffer.PilotData[k].Ginou4Flag.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou4Lv + offset, DataBuffer.PilotData[k].Ginou4Lv.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou5 + offset, 1, 6, DataBuffer.PilotData[k].Ginou5.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou5 + offset, 7, 1, DataBuffer.PilotData[k].Ginou5Flag.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou5Lv + offset, DataBuffer.PilotData[k].Ginou5Lv.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou6 + offset, 1, 6, DataBuffer.PilotData[k].Ginou6.ToString("X2"));
-                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou6 + offset, 7, 1, DataBuffer.PilotData[k].Ginou6Flag.ToString("X2"));
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou6Lv + offset, DataBuffer.PilotData[k].Ginou6Lv.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou1 + offset, 1, 6, DataBuffer.PilotData[i].Ginou1.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou1 + offset, 7, 1, DataBuffer.PilotData[i].Ginou1Flag.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou1Lv + offset, DataBuffer.PilotData[i].Ginou1Lv.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou2 + offset, 1, 6, DataBuffer.PilotData[i].Ginou2.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou2 + offset, 7, 1, DataBuffer.PilotData[i].Ginou2Flag.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou2Lv + offset, DataBuffer.PilotData[i].Ginou2Lv.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou3 + offset, 1, 6, DataBuffer.PilotData[i].Ginou3.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou3 + offset, 7, 1, DataBuffer.PilotData[i].Ginou3Flag.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou3Lv + offset, DataBuffer.PilotData[i].Ginou3Lv.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou4 + offset, 1, 6, DataBuffer.PilotData[i].Ginou4.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou4 + offset, 7, 1, DataBuffer.PilotData[i].Ginou4Flag.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou4Lv + offset, DataBuffer.PilotData[i].Ginou4Lv.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou5 + offset, 1, 6, DataBuffer.PilotData[i].Ginou5.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou5 + offset, 7, 1, DataBuffer.PilotData[i].Ginou5Flag.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou5Lv + offset, DataBuffer.PilotData[i].Ginou5Lv.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou6 + offset, 1, 6, DataBuffer.PilotData[i].Ginou6.ToString("X2"));
+                BinaryFileHandler.WriterBitsString(writerFile, readFile, AddressSeting.PilotAddress.Ginou6 + offset, 7, 1, DataBuffer.PilotData[i].Ginou6Flag.ToString("X2"));
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.PilotAddress.Ginou6Lv + offset, DataBuffer.PilotData[i].Ginou6Lv.ToString("X2"));
             }
 
             //存在的机体和机师(上半部)
-            for (int m = 0; m < DataBuffer.SonzaiUnit1.Length; m++)
+            for (int i = 0; i < DataBuffer.SonzaiUnit1.Length; i++)
             {
                 // Rows whose unit and pilot are both 65535 are dropped, so the written list is
                 // packed. For example, rows 0 and 2 used with row 1 empty become records 0 and 1.
-                if (DataBuffer.SonzaiUnit1[m] != 65535 || DataBuffer.SonzaiPilot1[m] != 65535)
+                if (DataBuffer.SonzaiUnit1[i] != 65535 || DataBuffer.SonzaiPilot1[i] != 65535)
                 {
-                    WriteSonzaiData(writerFile, sonzaiIndex, DataBuffer.SonzaiUnit1[m], DataBuffer.SonzaiPilot1[m]);
+                    WriteSonzaiData(writerFile, sonzaiIndex, DataBuffer.SonzaiUnit1[i], DataBuffer.SonzaiPilot1[i]);
                     sonzaiIndex++;
                 }
             }
@@ -728,13 +728,13 @@ namespace drabedor
             BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiCount1, sonzaiIndex.ToString("X4"));
 
             //存在的机体和机师(下半部)
-            for (int n = 0; n < DataBuffer.SonzaiUnit2.Length; n++)
+            for (int i = 0; i < DataBuffer.SonzaiUnit2.Length; i++)
             {
                 // Lower records continue straight after the upper ones in the same area, with no
                 // gap, at index sonzaiIndex.
-                if (DataBuffer.SonzaiUnit2[n] != 65535 || DataBuffer.SonzaiPilot2[n] != 65535)
+                if (DataBuffer.SonzaiUnit2[i] != 65535 || DataBuffer.SonzaiPilot2[i] != 65535)
                 {
-                    WriteSonzaiData(writerFile, sonzaiIndex, DataBuffer.SonzaiUnit2[n], DataBuffer.SonzaiPilot2[n]);
+                    WriteSonzaiData(writerFile, sonzaiIndex, DataBuffer.SonzaiUnit2[i], DataBuffer.SonzaiPilot2[i]);
                     sonzaiIndex++;
                     sonzaiCount2++;
                 }
@@ -748,58 +748,58 @@ namespace drabedor
             }
 
             //清除剩余的存在资料
-            for (int o = sonzaiIndex; o < 1000; o++)
+            for (int i = sonzaiIndex; i < 1000; i++)
             {
                 // Blanks the leftover records after the packed list, and stops at the first record
                 // that is already all FF. This assumes the used records sit together from the
                 // start. The 1000-record limit is 10000 bytes, which ends at 0x28714, below the
                 // wet pack area at 0x28804.
-                data = BinaryFileHandler.ReadBytesString(readFile, AddressSeting.SonzaiUnit + SonzaiDataSize * o, 10);
+                data = BinaryFileHandler.ReadBytesString(readFile, AddressSeting.SonzaiUnit + SonzaiDataSize * i, 10);
                 if (data == "FFFFFFFFFFFFFFFFFFFF")
                 {
                     break;
                 }
-                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiUnit + SonzaiDataSize * o, "FFFFFFFFFFFFFFFFFFFF", 1);
+                BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiUnit + SonzaiDataSize * i, "FFFFFFFFFFFFFFFFFFFF", 1);
             }
 
             //湿背包内的机体和机师
-            for (int p = 0; p < DataBuffer.SonzaiUnit3.Length; p++)
+            for (int i = 0; i < DataBuffer.SonzaiUnit3.Length; i++)
             {
                 // Wet pack slots keep their positions and are not packed. A used slot is written
                 // as 4 bytes with the upper two bytes zero, and an empty slot as FFFFFFFF.
-                if (DataBuffer.SonzaiUnit3[p] != 65535)
+                if (DataBuffer.SonzaiUnit3[i] != 65535)
                 {
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiUnit3 + SonzaiDataSize3 * p, "0000" + DataBuffer.SonzaiUnit3[p].ToString("X4"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiUnit3 + SonzaiDataSize3 * i, "0000" + DataBuffer.SonzaiUnit3[i].ToString("X4"));
                 }
                 else
                 {
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiUnit3 + SonzaiDataSize3 * p, "FFFFFFFF", 1);
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiUnit3 + SonzaiDataSize3 * i, "FFFFFFFF", 1);
                 }
-                if (DataBuffer.SonzaiPilot3[p] != 65535)
+                if (DataBuffer.SonzaiPilot3[i] != 65535)
                 {
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiPilot3 + SonzaiDataSize3 * p, "0000" + DataBuffer.SonzaiPilot3[p].ToString("X4"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiPilot3 + SonzaiDataSize3 * i, "0000" + DataBuffer.SonzaiPilot3[i].ToString("X4"));
                 }
                 else
                 {
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiPilot3 + SonzaiDataSize3 * p, "FFFFFFFF", 1);
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.SonzaiPilot3 + SonzaiDataSize3 * i, "FFFFFFFF", 1);
                 }
             }
 
             //备用机师
-            for (int q = 0; q < DataBuffer.MltPilot.Length; q++)
+            for (int i = 0; i < DataBuffer.MltPilot.Length; i++)
             {
-                long offset = MltPilotDataSize * q;
+                long offset = MltPilotDataSize * i;
                 // ID 65535 marks an empty record. The whole 16-byte record is then overwritten
                 // from the Pilot address with 14 FF bytes followed by two zero bytes.
-                if (DataBuffer.MltPilot[q].ID != 65535)
+                if (DataBuffer.MltPilot[i].ID != 65535)
                 {
                     // Pilot and Unit are written as 4 bytes with the upper two bytes zero; ID,
                     // BackID and NextID take 2 bytes each.
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.Pilot + offset, "0000" + DataBuffer.MltPilot[q].Pilot.ToString("X4"));
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.Unit + offset, "0000" + DataBuffer.MltPilot[q].Unit.ToString("X4"));
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.ID + offset, DataBuffer.MltPilot[q].ID.ToString("X4"));
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.BackID + offset, DataBuffer.MltPilot[q].BackID.ToString("X4"));
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.NextID + offset, DataBuffer.MltPilot[q].NextID.ToString("X4"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.Pilot + offset, "0000" + DataBuffer.MltPilot[i].Pilot.ToString("X4"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.Unit + offset, "0000" + DataBuffer.MltPilot[i].Unit.ToString("X4"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.ID + offset, DataBuffer.MltPilot[i].ID.ToString("X4"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.BackID + offset, DataBuffer.MltPilot[i].BackID.ToString("X4"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.MltPilotAddress.NextID + offset, DataBuffer.MltPilot[i].NextID.ToString("X4"));
                 }
                 else
                 {
@@ -811,13 +811,13 @@ namespace drabedor
             BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.Shikin, DataBuffer.Shikin.ToString("X8"));
 
             //零件
-            for (long r = 0; r < DataBuffer.Parts.Length; r++)
+            for (long i = 0; i < DataBuffer.Parts.Length; i++)
             {
                 // A part absent in the file (raw 255) is left untouched unless the user gave it a
                 // nonzero count. Init 255 with count 0 keeps FF; init 255 with count 3 writes 03.
-                if (DataBuffer.Parts_Init[r] != 255 || DataBuffer.Parts[r] != 0)
+                if (DataBuffer.Parts_Init[i] != 255 || DataBuffer.Parts[i] != 0)
                 {
-                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.Parts + 4 * r, DataBuffer.Parts[r].ToString("X2"));
+                    BinaryFileHandler.WriterBytesString(writerFile, AddressSeting.Parts + 4 * i, DataBuffer.Parts[i].ToString("X2"));
                 }
             }
 
