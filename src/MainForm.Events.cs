@@ -709,13 +709,13 @@ namespace drabedor
 			P1_1_Syoujyun.Text = SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Syoujyun.ToString();
 			P1_1_Buki.Text = SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Buki.ToString();
 			
-			P1_1_Bonus.SelectedIndex = (int)SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Bonus;
+			P1_1_Bonus.SelectedIndex = SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Bonus;
 
 			// A stored BGM past the end of the list shows no selection instead of throwing from
 			// SelectedIndex.
 			if (SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].BGM < P1_1_BGM.Items.Count)
 			{
-				P1_1_BGM.SelectedIndex = (int)SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].BGM;
+				P1_1_BGM.SelectedIndex = SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].BGM;
 			}
 			else
 			{
@@ -725,7 +725,7 @@ namespace drabedor
 			// A stored 255 shows as the last list entry rather than being used as an index.
 			if (SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts1 != 255)
 			{
-				P1_2_Parts1.SelectedIndex = (int)SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts1;
+				P1_2_Parts1.SelectedIndex = SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts1;
 			}
 			else
 			{
@@ -734,7 +734,7 @@ namespace drabedor
 			
 			if (SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts2 != 255)
 			{
-				P1_2_Parts2.SelectedIndex = (int)SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts2;
+				P1_2_Parts2.SelectedIndex = SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts2;
 			}
 			else
 			{
@@ -743,7 +743,7 @@ namespace drabedor
 			
 			if (SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts3 != 255)
 			{
-				P1_2_Parts3.SelectedIndex = (int)SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts3;
+				P1_2_Parts3.SelectedIndex = SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts3;
 			}
 			else
 			{
@@ -752,7 +752,7 @@ namespace drabedor
 			
 			if (SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts4 != 255)
 			{
-				P1_2_Parts4.SelectedIndex = (int)SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts4;
+				P1_2_Parts4.SelectedIndex = SaveDataEdit.DataBuffer.UnitData[P1_UnitList.SelectedIndex].Parts4;
 			}
 			else
 			{
