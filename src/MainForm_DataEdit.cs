@@ -411,7 +411,7 @@ namespace drabedor
                 return;
             }
 
-            int FLSentinel = 0;            
+            int EndFlag = 0;            
             int WKID = 65535;
             for (int i = 0; i < SaveDataEdit.DataBuffer.MltPilot.Length; i++)
             {
@@ -432,7 +432,7 @@ namespace drabedor
 
             // Each pass scans the whole array for the entry whose ID equals WKID and follows its
             // NextID. The walk stops once a NextID of 65535 is reached.
-            while (FLSentinel == 0)
+            while (EndFlag == 0)
             {
                 for (int i = 0; i < SaveDataEdit.DataBuffer.MltPilot.Length; i++)
                 {
@@ -449,7 +449,7 @@ namespace drabedor
 
                 if(WKID == 65535)
                 {
-                    FLSentinel = 1;
+                    EndFlag = 1;
                 }
             }
             
@@ -593,7 +593,7 @@ namespace drabedor
             int Index1;
             int Index2;
             int ID1;
-            int FLSentinel;
+            int EndFlag;
             int[] WKUnit;
 
             if(SaveDataEdit.ReadDataViewFlag || P5_4_MltPilotUnitList.SelectedIndex == -1) return;
@@ -603,11 +603,11 @@ namespace drabedor
             // loaded, so nothing is walked and only the row is removed.
             SaveDataEdit.DataSet.MltPilotStruct T_ListData = MltPolotNowSelectData.Count > 0 ? (SaveDataEdit.DataSet.MltPilotStruct)MltPolotNowSelectData[0] : default(SaveDataEdit.DataSet.MltPilotStruct);
 
-            FLSentinel = MltPolotNowSelectData.Count > 0 ? 0 : 1;
+            EndFlag = MltPolotNowSelectData.Count > 0 ? 0 : 1;
             ID1 = T_ListData.ID;
             // Walks the chain from the head and removes each entry found. Later slots shift down
             // by one, so the array stays packed from the front.
-            while(FLSentinel == 0)
+            while(EndFlag == 0)
             {
                 for(int i = 0; i < SaveDataEdit.DataBuffer.MltPilot.Length; i++)
                 {
@@ -616,7 +616,7 @@ namespace drabedor
                         ID1 = SaveDataEdit.DataBuffer.MltPilot[i].NextID;
                         if(ID1 == 65535)
                         {
-                            FLSentinel = 1;
+                            EndFlag = 1;
                         }
 
                         if(i < SaveDataEdit.DataBuffer.MltPilot.Length)
