@@ -1664,12 +1664,11 @@ namespace drabedor
 
             for (int i = 0; i < AddUnitList.Count; i++)
             {
-                long UnitAddr = 0;
                 int UnitIndex = EnemyUnitIndex[(int)AddUnitList[i]];
                 // Unit records are 72 bytes apart from 0x408D18, indexed by UnitMaster index.
                 // Example: index 3 gives 0x408D18 + 216 = 0x408DF0, written as "_L 0x00408DF0
                 // 0x00000008".
-                UnitAddr = 0x408D18 + 72 * UnitIndex;
+                long UnitAddr = 0x408D18 + 72 * UnitIndex;
                 UnitFlagCode.Add("_L 0x" + UnitAddr.ToString("X8") + " 0x00000008");
             }
 
@@ -1683,7 +1682,6 @@ namespace drabedor
 
             for (int i = 0; i < AddPilotList.Count; i++)
             {
-                long PilotAddr = 0;
                 int PilotIndex = EnemyPilotIndex[(int)AddPilotList[i]];
 
                 // The address uses the pilot's position in PilotDataIndex, not its PilotMaster
@@ -1699,7 +1697,7 @@ namespace drabedor
 
                 // Pilot records are 106 bytes apart from 0x411DF4. Example: slot 5 gives 0x411DF4
                 // + 530 = 0x412006, written as "_L 0x00412006 0x0000000C".
-                PilotAddr = 0x411DF4 + 106 * PilotIndex;
+                long PilotAddr = 0x411DF4 + 106 * PilotIndex;
                 PilotFlagCode.Add("_L 0x" + PilotAddr.ToString("X8") + " 0x0000000C");
             }
 
