@@ -84,7 +84,7 @@ namespace drabedor
             DataBuffer.AddEnemyPilot = new ArrayList();
 
             // X.exe becomes X.ini in the startup folder.
-            FileInfo fileinfo1 = new FileInfo(Application.ExecutablePath);
+            FileInfo fileInfo = new FileInfo(Application.ExecutablePath);
             string appPath = Application.StartupPath;
             // The separator is added only when missing, so a path that already ends in one does
             // not get two.
@@ -92,7 +92,7 @@ namespace drabedor
             {
                 appPath += "\\";
             }
-            IniFilePath = appPath + fileinfo1.Name.Substring(0, fileinfo1.Name.Length - fileinfo1.Extension.Length) + ".ini";
+            IniFilePath = appPath + fileInfo.Name.Substring(0, fileInfo.Name.Length - fileInfo.Extension.Length) + ".ini";
 
             if (File.Exists(IniFilePath) == true)
             {
@@ -186,12 +186,12 @@ namespace drabedor
         public bool CheckFileSize_Stage(string filePath)
         {
             // A missing file and a file of any other length both give false, without throwing.
-            FileInfo fileinfo1 = new FileInfo(filePath);
-            if (fileinfo1.Exists == false)
+            FileInfo fileInfo = new FileInfo(filePath);
+            if (fileInfo.Exists == false)
             {
                 return false;
             }
-            if (fileinfo1.Length != StageFileSize)
+            if (fileInfo.Length != StageFileSize)
             {
                 return false;
             }
@@ -879,12 +879,12 @@ namespace drabedor
         /// <returns></returns>
         public bool CheckFileSize_System(string filePath)
         {
-            FileInfo fileinfo1 = new FileInfo(filePath);
-            if (fileinfo1.Exists == false)
+            FileInfo fileInfo = new FileInfo(filePath);
+            if (fileInfo.Exists == false)
             {
                 return false;
             }
-            if (fileinfo1.Length != SystemFileSize)
+            if (fileInfo.Length != SystemFileSize)
             {
                 return false;
             }
